@@ -550,12 +550,12 @@ public class CarbonCfg : IDisposable {
     eSystemC
   }
 
-  public void putCcfgMode(CarbonCfgMode m) {
+  public void putCcfgMode(Mode m) {
     CarbonCfgCSharpPINVOKE.CarbonCfg_putCcfgMode(swigCPtr, (int)m);
   }
 
-  public CarbonCfgMode getCcfgMode() {
-    CarbonCfgMode ret = (CarbonCfgMode)CarbonCfgCSharpPINVOKE.CarbonCfg_getCcfgMode(swigCPtr);
+  public Mode getCcfgMode() {
+    Mode ret = (Mode)CarbonCfgCSharpPINVOKE.CarbonCfg_getCcfgMode(swigCPtr);
     return ret;
   }
 

@@ -1,0 +1,11 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgCadiCustomCodeSection {
+  eClass,
+  eConstructor,
+  eDestructor,
+  eRead,
+  eWrite
+}
+
+}

@@ -1,0 +1,12 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgCompCustomCodeSection {
+  eClass,
+  eConstructor,
+  eDestructor,
+  eInit,
+  eReset,
+  eTerminate
+}
+
+}

@@ -1,0 +1,8 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgCustomCodePosition {
+  ePre,
+  ePost
+}
+
+}

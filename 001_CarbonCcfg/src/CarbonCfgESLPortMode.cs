@@ -1,0 +1,10 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgESLPortMode {
+  eDefault,
+  eControl,
+  eClock,
+  eReset
+}
+
+}

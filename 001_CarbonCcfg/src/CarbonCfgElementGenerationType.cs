@@ -1,0 +1,8 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgElementGenerationType {
+  eUserDefined,
+  eGenerated
+}
+
+}

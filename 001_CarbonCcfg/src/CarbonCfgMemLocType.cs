@@ -1,0 +1,9 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgMemLocType {
+  eRTL,
+  ePort,
+  eUser
+}
+
+}

@@ -1,0 +1,11 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgMemoryBlockCustomCodeSection {
+  eClass,
+  eConstructor,
+  eDestructor,
+  eRead,
+  eWrite
+}
+
+}

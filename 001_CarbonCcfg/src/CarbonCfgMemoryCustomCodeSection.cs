@@ -1,0 +1,11 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgMemoryCustomCodeSection {
+  eClass,
+  eConstructor,
+  eDestructor,
+  eRead,
+  eWrite
+}
+
+}

@@ -1,0 +1,11 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgParamDataType {
+  eBool,
+  eInt,
+  eUInt,
+  eDouble,
+  eString
+}
+
+}

@@ -1,0 +1,9 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgParamFlag {
+  eCompileTime,
+  eInitTime,
+  eRunTime
+}
+
+}

@@ -1,0 +1,9 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgRTLPortType {
+  eInput,
+  eOutput,
+  eInOut
+}
+
+}

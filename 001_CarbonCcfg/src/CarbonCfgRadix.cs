@@ -1,0 +1,10 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgRadix {
+  eBinary,
+  eOctal,
+  eDecimal,
+  eHex
+}
+
+}

@@ -1,0 +1,12 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgRegCustomCodeSection {
+  eClass,
+  eConstructor,
+  eDestructor,
+  eRead,
+  eWrite,
+  eReset
+}
+
+}

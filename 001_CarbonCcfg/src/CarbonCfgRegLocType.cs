@@ -1,0 +1,10 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgRegLocType {
+  eConstant,
+  eRegister,
+  eArray,
+  eUser
+}
+
+}

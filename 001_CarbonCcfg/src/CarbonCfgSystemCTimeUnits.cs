@@ -1,0 +1,12 @@
+namespace Carbon.Ccfg {
+
+public enum CarbonCfgSystemCTimeUnits {
+  eFS,
+  ePS,
+  eNS,
+  eUS,
+  eMS,
+  eSEC
+}
+
+}

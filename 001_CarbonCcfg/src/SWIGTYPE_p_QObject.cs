@@ -1,0 +1,22 @@
+namespace Carbon.Ccfg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_QObject {
+  internal SWIGTYPE_p_QObject(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_QObject() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_QObject obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  private HandleRef swigCPtr;
+}
+
+}
