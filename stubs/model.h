@@ -97,3 +97,13 @@ void message(Obj* cfg, const std::string& severity, const std::string& text);
 void writeElement(void* o, void* writer);      // appends o, in the file format, to writer's "v"
 Obj* readElement(const std::string& kind, void* stream, Obj* parent);  // builds one from "v"
 #define WRITE(F) EP void CSharp_##F(void* p, void* w) { if (!w) argNull("xml"); else writeElement(p, w); }
+
+// Checks that CarbonCfg.read runs after loading (file.cpp calls them); each records what it
+// finds as messages on the component and answers the number of errors.
+int checkRegisters(Obj* cfg);    // reg.cpp
+int checkMemories(Obj* cfg);     // mem.cpp
+int checkConnections(Obj* cfg);  // conn.cpp
+
+// Attaching and detaching an RTL connection (conn.cpp), for every kind of connection.
+EP void CSharp_CarbonCfgRTLPort_connect(void* port, void* conn);
+EP void CSharp_CarbonCfgRTLPort_disconnect(void* port, void* conn);
