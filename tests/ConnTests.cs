@@ -1,19 +1,10 @@
 using Carbon.Ccfg;
 using Xunit;
+using static NativeText;
 
 public class ConnTests
 {
-    // A native string buffer, and its text read back through a transactor instance parameter
-    // named by the buffer's own text.
-    static SWIGTYPE_p_UtString Buffer() =>
-        new CarbonCfgTieParam(new CarbonCfgRTLPort("p", 1, CarbonCfgRTLPortType.eInput), "inst", "par").mParam;
-
-    static string Text(SWIGTYPE_p_UtString s)
-    {
-        var inst = new CarbonCfgXtorInstance("i", new CarbonCfgXtor("x", "lib"));
-        inst.addParameter(s, s);
-        return inst.findParameter(s);
-    }
+    static string Text(SWIGTYPE_p_UtString s) => NativeText.Text(s);
 
     static string Text(CarbonCfgRTLConnection c)
     {
