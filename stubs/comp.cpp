@@ -2,17 +2,6 @@
 // components), profiling streams, CADI / processor / ELF-loader settings and CcfgEnum/CcfgFlags.
 #include "model.h"
 
-static Obj* made(const char* kind, std::initializer_list<std::pair<const char*, std::string>> vals) {
-  Obj* o = mk(kind);
-  for (auto& v : vals) o->val[v.first] = v.second;
-  return o;
-}
-static Obj* single(void* cfg, const char* key, const char* kind) {
-  if (!cfg) return nullptr;
-  Objs& l = L(cfg, key);
-  if (l.empty()) l.push_back(mk(kind, O(cfg)));
-  return l[0];
-}
 static void uniqueInto(void* buf, const Objs& used, const char* name) {
   if (buf) ss(buf, "v", uniqueName(used, str(name)));
 }

@@ -275,12 +275,6 @@ void inPlace(void* dst, void* src, Obj* templ, bool report = true) {
   touch(O(dst));
 }
 
-// The component's single child under key, made on first use.
-Obj* single(void* cfg, const char* key, const char* kind) {
-  Obj* o = at(cfg, key, 0);
-  return o ? o : add(cfg, key, mk(kind));
-}
-
 void cloneHelper(void* src, void* dst) {
   if (!src || !dst) return;
   for (auto& v : O(src)->val) O(dst)->val[v.first] = v.second;

@@ -38,6 +38,12 @@ Obj* mk(const std::string& kind, Obj* parent) {
   return o;
 }
 
+Obj* made(const std::string& kind, std::map<std::string, std::string> vals) {
+  Obj* o = mk(kind);
+  o->val = std::move(vals);
+  return o;
+}
+
 bool isa(const Obj* o, const std::string& kind) {
   if (!o) return false;
   for (std::string k = o->kind;;) {
@@ -117,6 +123,12 @@ Obj* add(void* p, const std::string& k, Obj* c) {
   c->parent = O(p);
   touch(O(p));
   return c;
+}
+Obj* single(void* p, const std::string& k, const char* kind) {
+  if (!p) return nullptr;
+  Objs& l = L(p, k);
+  if (l.empty()) l.push_back(mk(kind, O(p)));
+  return l[0];
 }
 int removeFrom(void* p, const std::string& k, void* c) {
   Objs& l = L(p, k);

@@ -25,6 +25,7 @@ typedef std::vector<Obj*> Objs;
 
 inline Obj* O(void* p) { return static_cast<Obj*>(p); }
 Obj* mk(const std::string& kind, Obj* parent = nullptr);
+Obj* made(const std::string& kind, std::map<std::string, std::string> vals);  // mk with values
 bool isa(const Obj* o, const std::string& kind);  // kind or one of its base kinds
 void* cast(void* p, const char* kind);            // p when it isa kind, else null
 int typeOf(const Obj* o);                         // the kind's member of its getType enum
@@ -52,6 +53,7 @@ Objs& L(void* p, const std::string& k);
 Obj* at(void* p, const std::string& k, uint64_t i);  // null past the end
 Obj* find(void* p, const std::string& k, const std::string& name, const std::string& nameKey = "Name");
 Obj* add(void* p, const std::string& k, Obj* c);      // appends c, sets its parent, returns c
+Obj* single(void* p, const std::string& k, const char* kind);  // the one child under k, made on first use
 int removeFrom(void* p, const std::string& k, void* c);  // index c had, or -1
 void insertAt(void* p, const std::string& k, void* c, int64_t i);
 std::string uniqueName(const Objs& used, const std::string& name, const std::string& nameKey = "Name");

@@ -264,12 +264,7 @@ EP void* CSharp_new_CarbonCfgTemplate(void* msgHandler) {
   return t;
 }
 EP void* CSharp_CarbonCfg_getTemplate(void* cfg) {
-  if (!cfg) return nullptr;
-  if (Obj* t = at(cfg, "Template", 0)) return t;
-  Obj* t = O(CSharp_new_CarbonCfgTemplate(nullptr));
-  L(cfg, "Template").push_back(t);
-  t->parent = O(cfg);
-  return t;
+  return single(cfg, "Template", "CarbonCfgTemplate");
 }
 EP unsigned CSharp_CarbonCfgTemplate_addVariable(void* t, const char* name, const char* value) {
   if (!t || find(t, "Variables", str(name))) return 0;

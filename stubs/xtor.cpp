@@ -56,11 +56,6 @@ const std::map<std::string, std::string> targKinds = {
     {"class", "CarbonCfgXtorClassTemplateArg"}, {"text", "CarbonCfgXtorTextTemplateArg"},
     {"port-width", "CarbonCfgXtorPortWidthTemplateArg"}};
 
-Obj* made(const char* kind, std::map<std::string, std::string> vals) {
-  Obj* o = mk(kind);
-  o->val = std::move(vals);
-  return o;
-}
 void addStr(void* p, const std::string& k, const std::string& s) { add(p, k, made("Item", {{"Name", s}})); }
 std::vector<std::string> split(const std::string& s, char sep) {
   std::vector<std::string> out;

@@ -3,13 +3,12 @@ using Carbon.Ccfg;
 using Xunit;
 using static carbondbapics;
 
-public class DbTests
-{
-    // The stand-in's only way past its licence check; no product path calls it.
-    [DllImport("CarbonCfgCSharp", EntryPoint = "StandInOpenDB")]
-    static extern IntPtr StandInOpenDB(string fileName);
+public class DbTests {
+  // The stand-in's only way past its licence check; no product path calls it.
+  [DllImport("CarbonCfgCSharp", EntryPoint = "StandInOpenDB")]
+  static extern IntPtr StandInOpenDB(string fileName);
 
-    const string Design = @"# a small design
+  const string Design = @"# a small design
 top chip_core
 interface chip_if
 systemc chip_sc
@@ -36,200 +35,191 @@ node chip.pkt.body range=3:0 array=0:1
 node chip.k constant tied
 ";
 
-    static string Write(string text)
-    {
-        var file = Path.Combine(Path.GetTempPath(), $"dbtest_{Guid.NewGuid():N}.db");
-        File.WriteAllText(file, text);
-        return file;
-    }
+  static string Write(string text) {
+    var file = Path.Combine(Path.GetTempPath(), $"dbtest_{Guid.NewGuid():N}.db");
+    File.WriteAllText(file, text);
+    return file;
+  }
 
-    static SWIGTYPE_p_CarbonDB Open()
-    {
-        IntPtr p = StandInOpenDB(Write(Design));
-        return p == IntPtr.Zero ? null : new SWIGTYPE_p_CarbonDB(p, false);
-    }
+  static SWIGTYPE_p_CarbonDB Open() {
+    IntPtr p = StandInOpenDB(Write(Design));
+    return p == IntPtr.Zero ? null : new SWIGTYPE_p_CarbonDB(p, false);
+  }
 
-    static IntPtr H(SWIGTYPE_p_CarbonDB db) => SWIGTYPE_p_CarbonDB.getCPtr(db).Handle;
-    static IntPtr H(SWIGTYPE_p_CarbonDBNode n) => SWIGTYPE_p_CarbonDBNode.getCPtr(n).Handle;
+  static IntPtr H(SWIGTYPE_p_CarbonDB db) => SWIGTYPE_p_CarbonDB.getCPtr(db).Handle;
+  static IntPtr H(SWIGTYPE_p_CarbonDBNode n) => SWIGTYPE_p_CarbonDBNode.getCPtr(n).Handle;
 
-    static string Names(SWIGTYPE_p_CarbonDB db, SWIGTYPE_p_CarbonDBNodeIter it)
-    {
-        var names = new List<string>();
-        for (SWIGTYPE_p_CarbonDBNode n; (n = carbonDBNodeIterNext(it)) != null;) names.Add(carbonDBNodeGetFullName(db, n));
-        carbonDBFreeNodeIter(it);
-        return string.Join(" ", names);
-    }
+  static string Names(SWIGTYPE_p_CarbonDB db, SWIGTYPE_p_CarbonDBNodeIter it) {
+    var names = new List<string>();
+    for (SWIGTYPE_p_CarbonDBNode n; (n = carbonDBNodeIterNext(it)) != null;) names.Add(carbonDBNodeGetFullName(db, n));
+    carbonDBFreeNodeIter(it);
+    return string.Join(" ", names);
+  }
 
-    [Fact]
-    public void TheLicenceRefusesEveryOpen()
-    {
-        string file = Write(Design);
-        Assert.NotEqual(IntPtr.Zero, StandInOpenDB(file));
-        Assert.Null(carbonDBCreate(file, 0));
-        Assert.Null(carbonDBCreate(file, 1));
+  [Fact]
+  public void TheLicenceRefusesEveryOpen() {
+    string file = Write(Design);
+    Assert.NotEqual(IntPtr.Zero, StandInOpenDB(file));
+    Assert.Null(carbonDBCreate(file, 0));
+    Assert.Null(carbonDBCreate(file, 1));
 
-        var top = new CarbonCfgTop();
-        top.putIsModified(false);
-        top.createDefaultComponent(file, "", CarbonXtorsType.eStandard);
-        Assert.False(top.isModified());
-        Assert.Equal(0u, top.numRTLPorts());
-        Assert.Null(top.getDB());
-        Assert.True(top.hasMessages());
-        Assert.Contains(file, top.getErrmsg());
-    }
+    var top = new CarbonCfgTop();
+    top.putIsModified(false);
+    top.createDefaultComponent(file, "", CarbonXtorsType.eStandard);
+    Assert.False(top.isModified());
+    Assert.Equal(0u, top.numRTLPorts());
+    Assert.Null(top.getDB());
+    Assert.True(top.hasMessages());
+    Assert.Contains(file, top.getErrmsg());
+  }
 
-    [Fact]
-    public void QueriesBehindTheLicence()
-    {
-        var db = Open();
-        Assert.Equal("2.5|build-42|chip_if|chip_core|chip_sc|FullDB", string.Join("|", carbonDBGetSoftwareVersion(db),
-            carbonDBGetIdString(db), carbonDBGetInterfaceName(db), carbonDBGetTopLevelModuleName(db),
-            carbonDBGetSystemCModuleName(db), carbonDBGetType(db)));
-        Assert.Equal((1, 0), (carbonDBIsReplayable(db), carbonDBSupportsOnDemand(db)));
-        Assert.Equal("acme labs", carbonDBGetStringAttribute(db, "vendor"));
-        Assert.Null(carbonDBGetStringAttribute(db, "colour"));
-        IntPtr buf = Marshal.AllocHGlobal(8);
-        var u = new SWIGTYPE_p_CarbonUInt32(buf, false);
-        Assert.Equal(0, carbonDBGetIntAttribute(db, "depth", u));
-        Assert.Equal(16, Marshal.ReadInt32(buf));
-        Assert.Equal(1, carbonDBGetIntAttribute(db, "width", u));
+  [Fact]
+  public void QueriesBehindTheLicence() {
+    var db = Open();
+    Assert.Equal("2.5|build-42|chip_if|chip_core|chip_sc|FullDB", string.Join("|", carbonDBGetSoftwareVersion(db),
+      carbonDBGetIdString(db), carbonDBGetInterfaceName(db), carbonDBGetTopLevelModuleName(db),
+      carbonDBGetSystemCModuleName(db), carbonDBGetType(db)));
+    Assert.Equal((1, 0), (carbonDBIsReplayable(db), carbonDBSupportsOnDemand(db)));
+    Assert.Equal("acme labs", carbonDBGetStringAttribute(db, "vendor"));
+    Assert.Null(carbonDBGetStringAttribute(db, "colour"));
+    IntPtr buf = Marshal.AllocHGlobal(8);
+    var u = new SWIGTYPE_p_CarbonUInt32(buf, false);
+    Assert.Equal(0, carbonDBGetIntAttribute(db, "depth", u));
+    Assert.Equal(16, Marshal.ReadInt32(buf));
+    Assert.Equal(1, carbonDBGetIntAttribute(db, "width", u));
 
-        var clk = carbonDBFindNode(db, "chip.clk");
-        var chip = carbonDBNodeGetParent(db, clk);
-        Assert.Equal(("clk", "chip", "chip_core"), (carbonDBNodeGetLeafName(db, clk), carbonDBNodeGetFullName(db, chip), carbonDBComponentName(db, chip)));
-        Assert.Equal(("chip.v", 3), (carbonDBGetSourceFile(db, clk), carbonDBGetSourceLine(db, clk)));
-        Assert.NotNull(carbonDBGetTags(db, clk, u));
-        Assert.Equal(1, Marshal.ReadInt32(buf));
-        Assert.Equal((1, 0, 1), (carbonDBIsScalar(db, clk), carbonDBIsVector(db, clk), carbonDBIsVector(db, carbonDBFindNode(db, "chip.d"))));
+    var clk = carbonDBFindNode(db, "chip.clk");
+    var chip = carbonDBNodeGetParent(db, clk);
+    Assert.Equal(("clk", "chip", "chip_core"), (carbonDBNodeGetLeafName(db, clk), carbonDBNodeGetFullName(db, chip), carbonDBComponentName(db, chip)));
+    Assert.Equal(("chip.v", 3), (carbonDBGetSourceFile(db, clk), carbonDBGetSourceLine(db, clk)));
+    Assert.NotNull(carbonDBGetTags(db, clk, u));
+    Assert.Equal(1, Marshal.ReadInt32(buf));
+    Assert.Equal((1, 0, 1), (carbonDBIsScalar(db, clk), carbonDBIsVector(db, clk), carbonDBIsVector(db, carbonDBFindNode(db, "chip.d"))));
 
-        var mem = carbonDBFindNode(db, "chip.mem");
-        Assert.Equal(new[] { 32, 32, 512, 31, 0, 1, 0, 15, 1, 2 }, new[] { carbonDBGetWidth(db, mem), carbonDBGetPackedWidth(db, mem),
-            carbonDBGetBitSize(db, mem), carbonDBGetMSB(db, mem), carbonDBGetLSB(db, mem), carbonDBIs2DArray(db, mem),
-            carbonDBGet2DArrayLeftAddr(db, mem), carbonDBGet2DArrayRightAddr(db, mem), carbonDBGetArrayDims(db, mem),
-            carbonDBGetArrayNumDeclaredDims(db, mem) });
-        Marshal.WriteInt32(buf, 5);
-        var elem = carbonDBGetArrayElement(db, mem, new SWIGTYPE_p_int(buf, false), 1);
-        Assert.Equal(("chip.mem[5]", 1, 32), (carbonDBNodeGetFullName(db, elem), carbonDBIsContainedByComposite(db, elem), carbonDBGetBitSize(db, elem)));
+    var mem = carbonDBFindNode(db, "chip.mem");
+    Assert.Equal(new[] { 32, 32, 512, 31, 0, 1, 0, 15, 1, 2 }, new[] { carbonDBGetWidth(db, mem), carbonDBGetPackedWidth(db, mem),
+      carbonDBGetBitSize(db, mem), carbonDBGetMSB(db, mem), carbonDBGetLSB(db, mem), carbonDBIs2DArray(db, mem),
+      carbonDBGet2DArrayLeftAddr(db, mem), carbonDBGet2DArrayRightAddr(db, mem), carbonDBGetArrayDims(db, mem),
+      carbonDBGetArrayNumDeclaredDims(db, mem) });
+    Marshal.WriteInt32(buf, 5);
+    var elem = carbonDBGetArrayElement(db, mem, new SWIGTYPE_p_int(buf, false), 1);
+    Assert.Equal(("chip.mem[5]", 1, 32), (carbonDBNodeGetFullName(db, elem), carbonDBIsContainedByComposite(db, elem), carbonDBGetBitSize(db, elem)));
 
-        var st = carbonDBFindNode(db, "chip.st");
-        Assert.Equal((1, 3, "RUN"), (carbonDBIsEnum(db, st), carbonDBGetNumberElemInEnum(db, st), carbonDBGetEnumElem(db, st, 1)));
-        var pkt = carbonDBFindNode(db, "chip.pkt");
-        var body = carbonDBGetStructFieldByName(db, pkt, "body");
-        Assert.Equal((1, 2, 12, 8), (carbonDBIsStruct(db, pkt), carbonDBGetNumStructFields(db, pkt), carbonDBGetPackedWidth(db, pkt), carbonDBGetBitSize(db, body)));
-        Assert.Equal(H(body), H(carbonDBFindChild(db, pkt, "body")));
-        Assert.Equal((1, 0), (carbonDBCanBeCarbonNet(db, clk), carbonDBCanBeCarbonNet(db, pkt)));
-        Assert.NotNull(carbonDBGetCarbonNet(db, clk));
+    var st = carbonDBFindNode(db, "chip.st");
+    Assert.Equal((1, 3, "RUN"), (carbonDBIsEnum(db, st), carbonDBGetNumberElemInEnum(db, st), carbonDBGetEnumElem(db, st, 1)));
+    var pkt = carbonDBFindNode(db, "chip.pkt");
+    var body = carbonDBGetStructFieldByName(db, pkt, "body");
+    Assert.Equal((1, 2, 12, 8), (carbonDBIsStruct(db, pkt), carbonDBGetNumStructFields(db, pkt), carbonDBGetPackedWidth(db, pkt), carbonDBGetBitSize(db, body)));
+    Assert.Equal(H(body), H(carbonDBFindChild(db, pkt, "body")));
+    Assert.Equal((1, 0), (carbonDBCanBeCarbonNet(db, clk), carbonDBCanBeCarbonNet(db, pkt)));
+    Assert.NotNull(carbonDBGetCarbonNet(db, clk));
 
-        carbonDBFree(db);
-        Assert.Null(carbonDBFindNode(db, "chip.clk"));
-        Marshal.FreeHGlobal(buf);
-    }
+    carbonDBFree(db);
+    Assert.Null(carbonDBFindNode(db, "chip.clk"));
+    Marshal.FreeHGlobal(buf);
+  }
 
-    [Fact]
-    public void ScriptingWrapperRoundTripsANameThroughFindNode()
-    {
-        var db = Open();
-        var s = new CfgScriptingCarbonDB(null, null, db);
-        var it = s.loopPrimaryOutputs();
-        var q = s.nodeIterNext(it);
-        s.freeNodeIter(it);
-        var again = s.findNode(s.nodeGetFullName(q));
-        Assert.Equal("chip.q", carbonDBNodeGetFullName(db, again));
-        Assert.Equal(H(again), H(s.findChild(s.nodeGetParent(again), s.nodeGetLeafName(again))));
-        Assert.Equal((8, true), (s.nodeGetWidth(again), s.nodeIsAsyncOutput(again)));
+  [Fact]
+  public void ScriptingWrapperRoundTripsANameThroughFindNode() {
+    var db = Open();
+    var s = new CfgScriptingCarbonDB(null, null, db);
+    var it = s.loopPrimaryOutputs();
+    var q = s.nodeIterNext(it);
+    s.freeNodeIter(it);
+    var again = s.findNode(s.nodeGetFullName(q));
+    Assert.Equal("chip.q", carbonDBNodeGetFullName(db, again));
+    Assert.Equal(H(again), H(s.findChild(s.nodeGetParent(again), s.nodeGetLeafName(again))));
+    Assert.Equal((8, true), (s.nodeGetWidth(again), s.nodeIsAsyncOutput(again)));
 
-        var top = new CarbonCfgTop();
-        top.putDB(db);
-        Assert.Equal(H(db), H(new CfgScriptingCarbonDB(null, top).getDB()));
-        Assert.Null(new CfgScriptingCarbonDB(null).getDB());
-        Assert.Null(new CfgScriptingCarbonDB().findNode(s.nodeGetFullName(q)));
-        Assert.Throws<ArgumentNullException>(() => s.findNode(null));
-    }
+    var top = new CarbonCfgTop();
+    top.putDB(db);
+    Assert.Equal(H(db), H(new CfgScriptingCarbonDB(null, top).getDB()));
+    Assert.Null(new CfgScriptingCarbonDB(null).getDB());
+    Assert.Null(new CfgScriptingCarbonDB().findNode(s.nodeGetFullName(q)));
+    Assert.Throws<ArgumentNullException>(() => s.findNode(null));
+  }
 
-    [Fact]
-    public void ASubComponentAnswersItsParentsDatabase()
-    {
-        var db = Open();
-        var top = new CarbonCfgTop();
-        Assert.Null(top.getDB());
-        top.putDB(db);
-        var sub = new CarbonCfgSub(top);
-        var added = top.addSubComp("s2");
-        Assert.Equal(new[] { H(db), H(db), H(db) }, new[] { H(top.getDB()), H(sub.getDB()), H(added.getDB()) });
-        var own = Open();
-        sub.putDB(own);
-        Assert.Equal((H(own), H(db)), (H(sub.getDB()), H(top.getDB())));
-        carbonDBFree(db);
-        Assert.Null(top.getDB());
-        Assert.Null(added.getDB());
-    }
+  [Fact]
+  public void ASubComponentAnswersItsParentsDatabase() {
+    var db = Open();
+    var top = new CarbonCfgTop();
+    Assert.Null(top.getDB());
+    top.putDB(db);
+    var sub = new CarbonCfgSub(top);
+    var added = top.addSubComp("s2");
+    Assert.Equal(new[] { H(db), H(db), H(db) }, new[] { H(top.getDB()), H(sub.getDB()), H(added.getDB()) });
+    var own = Open();
+    sub.putDB(own);
+    Assert.Equal((H(own), H(db)), (H(sub.getDB()), H(top.getDB())));
+    carbonDBFree(db);
+    Assert.Null(top.getDB());
+    Assert.Null(added.getDB());
+  }
 
-    [Fact]
-    public void EachLoopKeepsItsKindOfNode()
-    {
-        var db = Open();
-        var s = new CfgScriptingCarbonDB(null, null, db);
-        SWIGTYPE_p_CarbonDBNode N(string p) => carbonDBFindNode(db, p);
-        var loops = new (SWIGTYPE_p_CarbonDBNodeIter, string)[] {
-            (carbonDBLoopPrimaryPorts(db), "chip.clk chip.rst_n chip.d chip.q chip.io"),
-            (carbonDBLoopPrimaryInputs(db), "chip.clk chip.rst_n chip.d"),
-            (carbonDBLoopPrimaryOutputs(db), "chip.q"),
-            (carbonDBLoopPrimaryBidis(db), "chip.io"),
-            (carbonDBLoopPrimaryClks(db), "chip.clk"),
-            (carbonDBLoopClkTree(db), "chip.clk"),
-            (carbonDBLoopAsyncs(db), "chip.rst_n chip.q"),
-            (carbonDBLoopAsyncOutputs(db), "chip.q"),
-            (carbonDBLoopAsyncNegResets(db), "chip.rst_n"),
-            (carbonDBLoopAsyncPosResets(db), ""),
-            (carbonDBLoopAsyncDeposits(db), ""),
-            (carbonDBLoopAsyncFanin(db, N("chip.q")), "chip.rst_n"),
-            (carbonDBLoopObservable(db), "chip.q chip.u1.r"),
-            (carbonDBLoopDepositable(db), "chip.d chip.mem"),
-            (carbonDBLoopScObservable(db), "chip.q"),
-            (carbonDBLoopScDepositable(db), "chip.d"),
-            (carbonDBLoopPosedgeTriggers(db), "chip.clk chip.u1.ck"),
-            (carbonDBLoopNegedgeTriggers(db), "chip.rst_n chip.u1.ck"),
-            (carbonDBLoopPosedgeOnlyTriggers(db), "chip.clk"),
-            (carbonDBLoopNegedgeOnlyTriggers(db), "chip.rst_n"),
-            (carbonDBLoopBothEdgeTriggers(db), "chip.u1.ck"),
-            (carbonDBLoopTriggersUsedAsData(db), "chip.u1.ck"),
-            (carbonDBLoopDesignRoots(db), "chip"),
-            (carbonDBLoopChildren(db, N("chip.u1")), "chip.u1.r chip.u1.ck chip.u1.a"),
-            (carbonDBLoopAliases(db, N("chip.q")), "chip.u1.r"),
-            (carbonDBLoopMatching(db, "chip.u1.*"), "chip.u1.r chip.u1.ck chip.u1.a"),
-            (carbonDBLoopTaggedNets(db, "clocks"), "chip.clk"),
-            (s.loopPosedgeTrigger(), "chip.clk"),
-            (s.loopLoopAsyncs(), "chip.rst_n chip.q"),
-        };
-        Assert.Equal(loops.Select(l => l.Item2), loops.Select(l => Names(db, l.Item1)));
-        var a = N("chip.u1.a");
-        Assert.Equal((1, 0), (carbonDBIsInput(db, a), carbonDBIsPrimaryInput(db, a)));
-        Assert.Equal((1, 1, 0), (carbonDBIsConstant(db, N("chip.k")), carbonDBIsTied(db, N("chip.k")), carbonDBIsConstant(db, a)));
-    }
+  [Fact]
+  public void EachLoopKeepsItsKindOfNode() {
+    var db = Open();
+    var s = new CfgScriptingCarbonDB(null, null, db);
+    SWIGTYPE_p_CarbonDBNode N(string p) => carbonDBFindNode(db, p);
+    var loops = new (SWIGTYPE_p_CarbonDBNodeIter, string)[] {
+      (carbonDBLoopPrimaryPorts(db), "chip.clk chip.rst_n chip.d chip.q chip.io"),
+      (carbonDBLoopPrimaryInputs(db), "chip.clk chip.rst_n chip.d"),
+      (carbonDBLoopPrimaryOutputs(db), "chip.q"),
+      (carbonDBLoopPrimaryBidis(db), "chip.io"),
+      (carbonDBLoopPrimaryClks(db), "chip.clk"),
+      (carbonDBLoopClkTree(db), "chip.clk"),
+      (carbonDBLoopAsyncs(db), "chip.rst_n chip.q"),
+      (carbonDBLoopAsyncOutputs(db), "chip.q"),
+      (carbonDBLoopAsyncNegResets(db), "chip.rst_n"),
+      (carbonDBLoopAsyncPosResets(db), ""),
+      (carbonDBLoopAsyncDeposits(db), ""),
+      (carbonDBLoopAsyncFanin(db, N("chip.q")), "chip.rst_n"),
+      (carbonDBLoopObservable(db), "chip.q chip.u1.r"),
+      (carbonDBLoopDepositable(db), "chip.d chip.mem"),
+      (carbonDBLoopScObservable(db), "chip.q"),
+      (carbonDBLoopScDepositable(db), "chip.d"),
+      (carbonDBLoopPosedgeTriggers(db), "chip.clk chip.u1.ck"),
+      (carbonDBLoopNegedgeTriggers(db), "chip.rst_n chip.u1.ck"),
+      (carbonDBLoopPosedgeOnlyTriggers(db), "chip.clk"),
+      (carbonDBLoopNegedgeOnlyTriggers(db), "chip.rst_n"),
+      (carbonDBLoopBothEdgeTriggers(db), "chip.u1.ck"),
+      (carbonDBLoopTriggersUsedAsData(db), "chip.u1.ck"),
+      (carbonDBLoopDesignRoots(db), "chip"),
+      (carbonDBLoopChildren(db, N("chip.u1")), "chip.u1.r chip.u1.ck chip.u1.a"),
+      (carbonDBLoopAliases(db, N("chip.q")), "chip.u1.r"),
+      (carbonDBLoopMatching(db, "chip.u1.*"), "chip.u1.r chip.u1.ck chip.u1.a"),
+      (carbonDBLoopTaggedNets(db, "clocks"), "chip.clk"),
+      (s.loopPosedgeTrigger(), "chip.clk"),
+      (s.loopLoopAsyncs(), "chip.rst_n chip.q"),
+    };
+    Assert.Equal(loops.Select(l => l.Item2), loops.Select(l => Names(db, l.Item1)));
+    var a = N("chip.u1.a");
+    Assert.Equal((1, 0), (carbonDBIsInput(db, a), carbonDBIsPrimaryInput(db, a)));
+    Assert.Equal((1, 1, 0), (carbonDBIsConstant(db, N("chip.k")), carbonDBIsTied(db, N("chip.k")), carbonDBIsConstant(db, a)));
+  }
 
-    [Fact]
-    public void MissingPathsAndExhaustedIteratorsGiveNull()
-    {
-        var db = Open();
-        var chip = carbonDBFindNode(db, "chip");
-        Assert.Null(carbonDBFindNode(db, "chip.nope"));
-        Assert.Null(carbonDBFindNode(db, "chip.u1.r.x"));
-        Assert.Null(carbonDBFindChild(db, chip, "nope"));
-        Assert.Null(carbonDBNodeGetParent(db, chip));
-        Assert.Null(carbonDBGetEnumElem(db, carbonDBFindNode(db, "chip.st"), 3));
-        IntPtr buf = Marshal.AllocHGlobal(4);
-        Marshal.WriteInt32(buf, 16);
-        Assert.Null(carbonDBGetArrayElement(db, carbonDBFindNode(db, "chip.mem"), new SWIGTYPE_p_int(buf, false), 1));
-        Marshal.FreeHGlobal(buf);
-        var s = new CfgScriptingCarbonDB(null, null, db);
-        Assert.Null(s.findNode(s.nodeGetLeafName(carbonDBFindNode(db, "chip.clk"))));
+  [Fact]
+  public void MissingPathsAndExhaustedIteratorsGiveNull() {
+    var db = Open();
+    var chip = carbonDBFindNode(db, "chip");
+    Assert.Null(carbonDBFindNode(db, "chip.nope"));
+    Assert.Null(carbonDBFindNode(db, "chip.u1.r.x"));
+    Assert.Null(carbonDBFindChild(db, chip, "nope"));
+    Assert.Null(carbonDBNodeGetParent(db, chip));
+    Assert.Null(carbonDBGetEnumElem(db, carbonDBFindNode(db, "chip.st"), 3));
+    IntPtr buf = Marshal.AllocHGlobal(4);
+    Marshal.WriteInt32(buf, 16);
+    Assert.Null(carbonDBGetArrayElement(db, carbonDBFindNode(db, "chip.mem"), new SWIGTYPE_p_int(buf, false), 1));
+    Marshal.FreeHGlobal(buf);
+    var s = new CfgScriptingCarbonDB(null, null, db);
+    Assert.Null(s.findNode(s.nodeGetLeafName(carbonDBFindNode(db, "chip.clk"))));
 
-        var it = carbonDBLoopPrimaryOutputs(db);
-        Assert.NotNull(carbonDBNodeIterNext(it));
-        Assert.Null(carbonDBNodeIterNext(it));
-        Assert.Null(carbonDBNodeIterNext(it));
-        carbonDBFreeNodeIter(it);
-        Assert.Null(carbonDBNodeIterNext(it));
-        Assert.Throws<ArgumentNullException>(() => carbonDBAddMsgCB(null, null));
-    }
+    var it = carbonDBLoopPrimaryOutputs(db);
+    Assert.NotNull(carbonDBNodeIterNext(it));
+    Assert.Null(carbonDBNodeIterNext(it));
+    Assert.Null(carbonDBNodeIterNext(it));
+    carbonDBFreeNodeIter(it);
+    Assert.Null(carbonDBNodeIterNext(it));
+    Assert.Throws<ArgumentNullException>(() => carbonDBAddMsgCB(null, null));
+  }
 }
