@@ -1,4 +1,8 @@
 using Carbon.Ccfg;
+using Xunit;
+
+// The native stand-in keeps process-wide state (and the tests set environment variables): one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // A native string buffer, and its text read back through a transactor instance parameter
 // named by the buffer's own text (C# can neither make nor read a UtString directly).
