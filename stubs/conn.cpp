@@ -34,8 +34,18 @@ static bool has(void* port, const char* kind) {
   return false;
 }
 
+// A transactor connection also fills (and empties) its instance's slot for its port.
+EP void CSharp_CarbonCfgXtorInstance_putConnection(void* inst, unsigned i, void* c);
+EP void* CSharp_CarbonCfgXtorInstance_getConnection(void* inst, unsigned i);
+static void slot(void* c, bool on) {
+  if (!isa(O(c), "CarbonCfgXtorConn")) return;
+  Obj* inst = gr(c, "Instance");
+  unsigned i = (unsigned)gu(c, "PortIndex");
+  if (on || CSharp_CarbonCfgXtorInstance_getConnection(inst, i) == c)
+    CSharp_CarbonCfgXtorInstance_putConnection(inst, i, on ? c : nullptr);
+}
 EP void CSharp_CarbonCfgRTLPort_disconnect(void* port, void* c) {
-  if (port && c && removeFrom(port, "Connections", c) >= 0) O(c)->parent = nullptr;
+  if (port && c && removeFrom(port, "Connections", c) >= 0) O(c)->parent = nullptr, slot(c, false);
 }
 EP void CSharp_CarbonCfgRTLPort_connect(void* port, void* c) {
   if (!port || !c || O(c)->parent == O(port)) return;
@@ -45,6 +55,7 @@ EP void CSharp_CarbonCfgRTLPort_connect(void* port, void* c) {
     if (exclusive(O(c)) || exclusive(x)) CSharp_CarbonCfgRTLPort_disconnect(port, x);
   O(c)->ref["RTLPort"] = O(port);
   add(port, "Connections", O(c));
+  slot(c, true);
 }
 EP void CSharp_CarbonCfgRTLConnection_connect(void* c) { CSharp_CarbonCfgRTLPort_connect(gr(c, "RTLPort"), c); }
 EP void CSharp_CarbonCfgRTLConnection_disconnect(void* c) { if (c) CSharp_CarbonCfgRTLPort_disconnect(O(c)->parent, c); }

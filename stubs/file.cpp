@@ -257,7 +257,7 @@ bool resolvable(Obj* o, Obj* templ, bool report, Obj* cfg = nullptr) {
   return false;
 }
 
-Obj* templOf(void* cfg) { return at(cfg, "Template", 0); }
+Obj* templOf(void* cfg) { return single(cfg, "Template", "CarbonCfgTemplate"); }
 
 // A copy of src owned by parent in its list key (unowned when parent is null), names kept unique.
 Obj* copyInto(void* src, Obj* templ, void* parent, const char* key, bool report = true) {
@@ -282,7 +282,7 @@ void cloneHelper(void* src, void* dst) {
   touch(O(dst));
 }
 
-const char* sections[] = {"class", "constructor", "destructor", "init", "reset", "terminate"};
+const char* sections[] = {"Class", "Constructor", "Destructor", "Init", "Reset", "Terminate", nullptr};
 }  // namespace
 
 void writeElement(void* o, void* writer) {
@@ -372,11 +372,8 @@ EP char* CSharp_CarbonCfg_cbuildVersion(void* p) {
   return v ? v : dup("");
 }
 EP char* CSharp_CarbonCfg_getComponentTag(void* p) { return dup(isa(O(p), "CarbonCfgSub") ? "subcomponent" : "component"); }
-EP void* CSharp_CarbonCfg_getLegalSections(void* p) {
-  std::string s;
-  for (const char* n : sections) s += (s.empty() ? "" : "\n") + std::string(n);
-  return box("UtStringArray", s);
-}
+// The sections of component custom code, a null-terminated array of names.
+EP void* CSharp_CarbonCfg_getLegalSections(void* p) { return sections; }
 EP void* CSharp_CarbonCfg_getComponentJournalXML(void* p) { return box("QString", gs(p, "ComponentJournalXML")); }
 EP void CSharp_CarbonCfg_putComponentJournalXML(void* p, void* q) {
   if (need(q, "newVal")) ss(p, "ComponentJournalXML", gs(q, "v"));
@@ -451,12 +448,11 @@ EP void* CSharp_new_CarbonCfgRegister__SWIG_1(void* s, void* groupName) {
 // Clones into a component: its template resolves the copies' text.
 EP void* CSharp_CarbonCfg_clone__SWIG_0(void* p, void* cc) { return copyInto(cc, templOf(p), p, "CustomCodes", false); }
 EP void* CSharp_CarbonCfg_clone__SWIG_1(void* p, void* group, void* reg) {
-  Obj* g = O(group);
-  if (!g && gr(reg, "Group") && !(g = find(p, "Groups", gs(gr(reg, "Group"), "Name")))) {
+  Obj *g = O(group), *r = copyInto(reg, templOf(p), p, "Registers", false);
+  if (r && !g && gr(reg, "Group") && !(g = find(p, "Groups", gs(gr(reg, "Group"), "Name")))) {
     g = add(p, "Groups", mk("CarbonCfgGroup"));
     g->val["Name"] = gs(gr(reg, "Group"), "Name");
   }
-  Obj* r = copyInto(reg, templOf(p), p, "Registers", false);
   if (r) r->ref["Group"] = g;
   return r;
 }

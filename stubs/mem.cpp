@@ -398,20 +398,19 @@ EP void CSharp_CarbonCfgMemoryLoc_reportWarning(void* p, void* c, const char* in
   warn(p, c, str(info) + " location " + (p ? range(O(p)) : ""), msg);
 }
 
-// A CarbonCfgMemoryLocAttr is a copy of a location's display or RTL range: values
-// "StartWordOffset", "EndWordOffset", "Msb", "Lsb"; one per location and range, refreshed on each get.
+// A CarbonCfgMemoryLocAttr is a view of a location's display or RTL range (the native side hands
+// out its own member): ref "Loc" and value "Pre" ("Display"/"RTL") name the location values
+// Pre+"StartWordOffset", "EndWordOffset", "Msb", "Lsb".
 static const char* attrKeys[] = {"StartWordOffset", "EndWordOffset", "Msb", "Lsb"};
-static Obj* getAttr(void* p, const std::string& pre) {
-  static std::map<std::pair<Obj*, std::string>, Obj*> attrs;
+static Obj* getAttr(void* p, const char* pre) {
   if (!p) return nullptr;
-  Obj*& a = attrs[{O(p), pre}];
-  if (!a) a = mk("CarbonCfgMemoryLocAttr");
-  for (int i = 0; i < 4; ++i) a->val[attrKeys[i]] = gs(p, pre + attrKeys[i]);
+  Obj* a = made("CarbonCfgMemoryLocAttr", {{"Pre", pre}});
+  a->ref["Loc"] = O(p);
   return a;
 }
 static void putAttr(void* p, const std::string& pre, void* a) {
   if (!a) return argNull("attr");
-  for (int i = 0; i < 4; ++i) ss(p, pre + attrKeys[i], gs(a, attrKeys[i]));
+  for (const char* k : attrKeys) ss(p, pre + k, gs(gr(a, "Loc"), gs(a, "Pre") + k));
 }
 EP void* CSharp_CarbonCfgMemoryLoc_getDisplayAttr(void* p) { return getAttr(p, "Display"); }
 EP void CSharp_CarbonCfgMemoryLoc_putDisplayAttr(void* p, void* a) { putAttr(p, "Display", a); }

@@ -67,7 +67,7 @@ Obj* owner(Obj* o, const char* kind) {
 }
 
 void touch(Obj* o) {
-  if (Obj* c = owner(o)) c->modified = true;
+  for (Obj* c = owner(o); c; c = owner(c->parent)) c->modified = true;
 }
 
 char* dup(const std::string& s) { return strdup(s.c_str()); }

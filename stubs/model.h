@@ -30,7 +30,7 @@ bool isa(const Obj* o, const std::string& kind);  // kind or one of its base kin
 void* cast(void* p, const char* kind);            // p when it isa kind, else null
 int typeOf(const Obj* o);                         // the kind's member of its getType enum
 Obj* owner(Obj* o, const char* kind = "CarbonCfg");  // o or its nearest ancestor of kind
-void touch(Obj* o);                               // mark the owning component modified
+void touch(Obj* o);                               // mark the owning components modified
 
 // Strings handed to C# are malloc'd copies that the marshaller frees.
 char* dup(const std::string& s);

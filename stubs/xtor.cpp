@@ -655,9 +655,7 @@ EP void CSharp_CarbonCfgXtorConn_getText(void* p, void* buf) {
   O(buf)->val["v"] = gs(p, "Expr").empty() ? t : t + " (" + gs(p, "Expr") + ")";
 }
 EP void CSharp_CarbonCfgXtorConn_connect(void* p) {
-  if (!p || !gr(p, "RTLPort")) return;
-  CSharp_CarbonCfgRTLPort_connect(gr(p, "RTLPort"), p);
-  CSharp_CarbonCfgXtorInstance_putConnection(gr(p, "Instance"), (unsigned)gu(p, "PortIndex"), p);
+  if (p) CSharp_CarbonCfgRTLPort_connect(gr(p, "RTLPort"), p);
 }
 EP void CSharp_CarbonCfgXtorConn_disconnect(void* p) {
   if (!p) return;

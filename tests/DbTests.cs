@@ -94,7 +94,7 @@ node chip.k constant tied
     Assert.Equal(("chip.v", 3), (carbonDBGetSourceFile(db, clk), carbonDBGetSourceLine(db, clk)));
     Assert.NotNull(carbonDBGetTags(db, clk, u));
     Assert.Equal(1, Marshal.ReadInt32(buf));
-    Assert.Equal((1, 0, 1), (carbonDBIsScalar(db, clk), carbonDBIsVector(db, clk), carbonDBIsVector(db, carbonDBFindNode(db, "chip.d"))));
+    Assert.Equal((1, 0, 0, 1), (carbonDBIsScalar(db, clk), carbonDBIsScalar(db, chip), carbonDBIsVector(db, clk), carbonDBIsVector(db, carbonDBFindNode(db, "chip.d"))));
 
     var mem = carbonDBFindNode(db, "chip.mem");
     Assert.Equal(new[] { 32, 32, 512, 31, 0, 1, 0, 15, 1, 2 }, new[] { carbonDBGetWidth(db, mem), carbonDBGetPackedWidth(db, mem),

@@ -70,6 +70,8 @@ public class FileTests {
     Assert.Equal(File.ReadAllText(path), File.ReadAllText(again));
     Assert.Equal(CarbonCfgStatus.eSuccess, back.readNoCheck(again));
     Assert.Equal(4u, back.numRTLPorts());
+    back.getSubComponent(0).putDescription("changed");
+    Assert.True(back.isModified());
     File.Delete(path);
     File.Delete(again);
   }
@@ -100,6 +102,9 @@ public class FileTests {
     CarbonCfgRegisterField f = field.clone(dst.getTemplate());
     Assert.Equal("cpu0_mode", f.getName());
     Assert.Throws<ApplicationException>(() => field.clone(new CarbonCfgTop().getTemplate()));
+    var bare = new CarbonCfgTop();
+    Assert.Null(bare.clone(null, reg));
+    Assert.Equal((0u, 1u), (bare.numGroups(), bare.getNumErrors()));
   }
 
   [Fact]

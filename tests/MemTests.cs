@@ -49,9 +49,10 @@ public class MemTests {
     Assert.Null(port.castRTL());
     Assert.True(port.castPort().hasFixedAddress());
     Assert.Equal("soft", blk.getLoc(2).castUser().Name);
+    var shown = rtl.getDisplayAttr();
     rtl.putDisplayMsb(15);
     rtl.putDisplayLsb(8);
-    port.putDisplayAttr(rtl.getDisplayAttr());
+    port.putDisplayAttr(shown);
     Assert.Equal(15u, port.getDisplayMsb());
     Assert.Equal(63ul, port.DisplayEndWordOffset);
     blk.removeLoc(port);

@@ -106,6 +106,10 @@ end
     Assert.True(addr.isConnectedToXtor());
     Assert.Equal(("awaddr", 0u, "m0"), (inst.getConnection(0).getPort().Name, conn.getPortIndex(), conn.getInstance().Name));
     Assert.Equal(CarbonCfgRTLConnectionType.eXtorConn, conn.getType());
+    cfg.removeAllConnections(addr);
+    Assert.Null(inst.getConnection(0));
+    addr.connect(conn);
+    Assert.True(inst.getConnection(0).valid());
 
     inst.putAbstraction("tlm2");
     Assert.Equal("AxiTlm", inst.getAbstraction().getClassName());
