@@ -2,9 +2,6 @@
 // components), profiling streams, CADI / processor / ELF-loader settings and CcfgEnum/CcfgFlags.
 #include "model.h"
 
-static void uniqueInto(void* buf, const Objs& used, const char* name) {
-  if (buf) ss(buf, "v", uniqueName(used, str(name)));
-}
 static void putName(void* o, const char* name) { ss(o, "Name", str(name)); }
 
 // Components.
@@ -100,7 +97,7 @@ NUM(CarbonCfg_numRTLPorts, "RTLPorts")
 AT(CarbonCfg_getRTLPort, "RTLPorts")
 FIND(CarbonCfg_findRTLPort, "RTLPorts")
 EP void CSharp_CarbonCfg_removeRTLPort(void* p, void* port) {
-  if (removeFrom(p, "RTLPorts", port) >= 0) O(port)->parent = nullptr;
+  removeFrom(p, "RTLPorts", port);
 }
 GETS(CarbonCfgRTLPort_getName, "Name")
 GETU(CarbonCfgRTLPort_getWidth, "Width")
@@ -121,13 +118,12 @@ NUM(CarbonCfg_numSubComponents, "SubComponents")
 AT(CarbonCfg_getSubComponent, "SubComponents")
 FIND(CarbonCfg_findSubComponent, "SubComponents")
 EP void CSharp_CarbonCfg_removeSubComp(void* p, void* sub) {
-  if (removeFrom(p, "SubComponents", sub) >= 0) O(sub)->parent = nullptr;
+  removeFrom(p, "SubComponents", sub);
 }
 EP void CSharp_CarbonCfg_removeSubCompsRecursive(void* p);
 EP void CSharp_CarbonCfg_removeSubCompRecursive(void* p, void* sub) {
   if (!sub || removeFrom(p, "SubComponents", sub) < 0) return;
   CSharp_CarbonCfg_removeSubCompsRecursive(sub);
-  O(sub)->parent = nullptr;
 }
 EP void CSharp_CarbonCfg_removeSubCompsRecursive(void* p) {
   Objs subs = L(p, "SubComponents");
@@ -214,7 +210,7 @@ NUM(CarbonCfg_numPStreams, "PStreams")
 AT(CarbonCfg_getPStream, "PStreams")
 EP void CSharp_CarbonCfg_changePStreamName(void* p, void* s, const char* name) { putName(s, name); }
 EP void CSharp_CarbonCfg_removePStream(void* p, void* s) {
-  if (removeFrom(p, "PStreams", s) >= 0) O(s)->parent = nullptr;
+  removeFrom(p, "PStreams", s);
 }
 EP void CSharp_CarbonCfg_getUniquePStreamName(void* p, void* buf, const char* name) { uniqueInto(buf, L(p, "PStreams"), name); }
 GETS(CarbonCfgPStream_getName, "Name")

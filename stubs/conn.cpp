@@ -45,7 +45,7 @@ static void slot(void* c, bool on) {
     CSharp_CarbonCfgXtorInstance_putConnection(inst, i, on ? c : nullptr);
 }
 EP void CSharp_CarbonCfgRTLPort_disconnect(void* port, void* c) {
-  if (port && c && removeFrom(port, "Connections", c) >= 0) O(c)->parent = nullptr, slot(c, false);
+  if (port && c && removeFrom(port, "Connections", c) >= 0) slot(c, false);
 }
 EP void CSharp_CarbonCfgRTLPort_connect(void* port, void* c) {
   if (!port || !c || O(c)->parent == O(port)) return;
@@ -301,7 +301,7 @@ EP void* CSharp_CarbonCfg_findESLPort(void* cfg, const char* name) {
 }
 EP void CSharp_CarbonCfg_changeESLName(void*, void* esl, const char* name) { ss(esl, "Name", str(name)); }
 EP void CSharp_CarbonCfg_getUniqueESLName(void* cfg, void* buf, const char* name) {
-  if (buf) ss(buf, "v", uniqueName(eslPorts(cfg), str(name)));
+  uniqueInto(buf, eslPorts(cfg), str(name));
 }
 
 // Directions: CarbonCfgRTLPortType and CarbonCfgESLPortType members by meaning (input, output,

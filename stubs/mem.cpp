@@ -154,21 +154,16 @@ NUM(CarbonCfg_numMemories, "Memories")
 AT(CarbonCfg_getMemory, "Memories")
 EP void CSharp_CarbonCfg_changeMemoryName(void*, void* m, const char* n) { ss(m, "Name", str(n)); }
 EP void CSharp_CarbonCfg_getUniqueMemName(void* c, void* buf, const char* n) {
-  if (buf) O(buf)->val["v"] = uniqueName(L(c, "Memories"), str(n));
+  uniqueInto(buf, L(c, "Memories"), str(n));
 }
-static int unown(void* p, const char* k, void* c) {
-  int i = removeFrom(p, k, c);
-  if (i >= 0) O(c)->parent = nullptr;
-  return i;
-}
-EP void CSharp_CarbonCfg_removeMemory(void* c, void* m) { unown(c, "Memories", m); }
-EP int CSharp_CarbonCfg_removeMemoryUndo(void* c, void* m) { return unown(c, "Memories", m); }
+EP void CSharp_CarbonCfg_removeMemory(void* c, void* m) { removeFrom(c, "Memories", m); }
+EP int CSharp_CarbonCfg_removeMemoryUndo(void* c, void* m) { return removeFrom(c, "Memories", m); }
 EP void CSharp_CarbonCfg_insertMemoryUndo(void* c, int i, void* m) {
   if (m) O(m)->ref.erase("Parent");
   insertAt(c, "Memories", m, i);
 }
 static bool removeRec(void* c, void* m) {
-  if (unown(c, "Memories", m) >= 0) return true;
+  if (removeFrom(c, "Memories", m) >= 0) return true;
   for (Obj* s : L(c, "SubComponents"))
     if (removeRec(s, m)) return true;
   return false;
@@ -281,8 +276,8 @@ EP void* CSharp_CarbonCfgMemory_addMemoryBlock(void* p) {
 }
 NUM(CarbonCfgMemory_numMemoryBlocks, "Blocks")
 AT(CarbonCfgMemory_getMemoryBlock, "Blocks")
-EP void CSharp_CarbonCfgMemory_removeMemoryBlock(void* p, void* b) { unown(p, "Blocks", b); }
-EP int CSharp_CarbonCfgMemory_removeMemoryBlockUndo(void* p, void* b) { return unown(p, "Blocks", b); }
+EP void CSharp_CarbonCfgMemory_removeMemoryBlock(void* p, void* b) { removeFrom(p, "Blocks", b); }
+EP int CSharp_CarbonCfgMemory_removeMemoryBlockUndo(void* p, void* b) { return removeFrom(p, "Blocks", b); }
 EP void CSharp_CarbonCfgMemory_insertMemoryBlockUndo(void* p, int i, void* b) { insertAt(p, "Blocks", b, i); }
 EP void CSharp_CarbonCfgMemory_check__SWIG_0(void* p, void* c, void*) { if (p) checkMemory(O(p), c); }
 EP void CSharp_CarbonCfgMemory_check__SWIG_1(void* p, void* c) { if (p) checkMemory(O(p), c); }
@@ -300,8 +295,8 @@ PUTUL(CarbonCfgMemoryBlock_putSize, "Size")
 EP unsigned CSharp_CarbonCfgMemoryBlock_getWidth(void* p) { return p ? blockWidth(O(p)) : 0; }
 NUM(CarbonCfgMemoryBlock_numLocs, "Locs")
 AT(CarbonCfgMemoryBlock_getLoc, "Locs")
-EP void CSharp_CarbonCfgMemoryBlock_removeLoc(void* p, void* l) { unown(p, "Locs", l); }
-EP int CSharp_CarbonCfgMemoryBlock_removeLocUndo(void* p, void* l) { return unown(p, "Locs", l); }
+EP void CSharp_CarbonCfgMemoryBlock_removeLoc(void* p, void* l) { removeFrom(p, "Locs", l); }
+EP int CSharp_CarbonCfgMemoryBlock_removeLocUndo(void* p, void* l) { return removeFrom(p, "Locs", l); }
 EP void CSharp_CarbonCfgMemoryBlock_insertLocUndo(void* p, int i, void* l) { insertAt(p, "Locs", l, i); }
 EP void CSharp_CarbonCfgMemoryBlock_check__SWIG_0(void* p, void* c, const char* info, unsigned long long a, void*) {
   if (p) checkBlock(O(p), c, str(info), a);
@@ -509,6 +504,6 @@ EP void* CSharp_CarbonCfgMemory_addCustomCode(void* p) { return addCode(p, "Carb
 EP void* CSharp_CarbonCfgMemoryBlock_addCustomCode(void* p) { return addCode(p, "CarbonCfgMemoryBlockCustomCode"); }
 NUM(CarbonCfg_numCustomCodes, "CustomCodes")
 AT(CarbonCfg_getCustomCode, "CustomCodes")
-EP void CSharp_CarbonCfg_removeCustomCode(void* p, void* c) { unown(p, "CustomCodes", c); }
+EP void CSharp_CarbonCfg_removeCustomCode(void* p, void* c) { removeFrom(p, "CustomCodes", c); }
 EP void CSharp_CarbonCfg_removeCustomCodes(void* p) { clearList(p, "CustomCodes"); }
 EP void CSharp_CarbonCfg_clearCustomCode(void* p) { clearList(p, "CustomCodes"); }

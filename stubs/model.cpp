@@ -136,6 +136,7 @@ int removeFrom(void* p, const std::string& k, void* c) {
   if (it == l.end()) return -1;
   int i = int(it - l.begin());
   l.erase(it);
+  if (O(c)->parent == O(p)) O(c)->parent = nullptr;
   touch(O(p));
   return i;
 }
@@ -156,6 +157,10 @@ std::string uniqueName(const Objs& used, const std::string& name, const std::str
   if (!taken(name)) return name;
   for (int i = 1;; ++i)
     if (!taken(name + "_" + std::to_string(i))) return name + "_" + std::to_string(i);
+}
+
+void uniqueInto(void* buf, const Objs& used, const std::string& name) {
+  if (buf) ss(buf, "v", uniqueName(used, name));
 }
 
 Obj* box(const char* kind, const std::string& v) {

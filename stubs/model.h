@@ -54,9 +54,10 @@ Obj* at(void* p, const std::string& k, uint64_t i);  // null past the end
 Obj* find(void* p, const std::string& k, const std::string& name, const std::string& nameKey = "Name");
 Obj* add(void* p, const std::string& k, Obj* c);      // appends c, sets its parent, returns c
 Obj* single(void* p, const std::string& k, const char* kind);  // the one child under k, made on first use
-int removeFrom(void* p, const std::string& k, void* c);  // index c had, or -1
+int removeFrom(void* p, const std::string& k, void* c);  // index c had, or -1; c is left unowned
 void insertAt(void* p, const std::string& k, void* c, int64_t i);
 std::string uniqueName(const Objs& used, const std::string& name, const std::string& nameKey = "Name");
+void uniqueInto(void* buf, const Objs& used, const std::string& name);  // into a UtString buffer, if any
 
 // Opaque native values (UtString, QString, DynBitVector, SInt32 ...) hold their text in "v".
 Obj* box(const char* kind, const std::string& v);

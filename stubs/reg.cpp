@@ -52,14 +52,14 @@ EP void CSharp_CarbonCfg_changeRegGroup(void* cfg, void* reg, const char* name) 
   if (reg) sr(reg, "Group", CSharp_CarbonCfg_addGroup(cfg, name));
 }
 EP void CSharp_CarbonCfg_getUniqueRegName(void* cfg, void* buf, const char* name) {
-  if (buf) O(buf)->val["v"] = uniqueName(L(cfg, "Registers"), str(name));
+  uniqueInto(buf, L(cfg, "Registers"), str(name));
 }
 EP void CSharp_CarbonCfg_getUniqueGroupName(void* cfg, void* buf, const char* name) {
-  if (buf) O(buf)->val["v"] = uniqueName(L(cfg, "Groups"), str(name));
+  uniqueInto(buf, L(cfg, "Groups"), str(name));
 }
 
 EP void CSharp_CarbonCfg_removeRegister(void* cfg, void* reg) {
-  if (removeFrom(cfg, "Registers", reg) >= 0) O(reg)->parent = nullptr;
+  removeFrom(cfg, "Registers", reg);
 }
 EP void CSharp_CarbonCfg_removeRegisterRecursive(void* cfg, void* reg) {
   CSharp_CarbonCfg_removeRegister(cfg, reg);
@@ -69,7 +69,6 @@ EP void CSharp_CarbonCfg_removeRegistersRecursive(void* cfg) {
 }
 static void removeGroup(void* cfg, void* g, bool withRegisters) {
   if (removeFrom(cfg, "Groups", g) < 0) return;
-  O(g)->parent = nullptr;
   Objs regs = L(cfg, "Registers");
   for (Obj* r : regs)
     if (gr(r, "Group") == g) {
@@ -110,7 +109,7 @@ NUM(CarbonCfgRegister_numFields, "Fields")
 AT(CarbonCfgRegister_getField, "Fields")
 EP void CSharp_CarbonCfgRegister_addField(void* reg, void* f) { add(reg, "Fields", O(f)); }
 EP void CSharp_CarbonCfgRegister_removeField(void* reg, void* f) {
-  if (removeFrom(reg, "Fields", f) >= 0) O(f)->parent = nullptr;
+  removeFrom(reg, "Fields", f);
 }
 EP void* CSharp_CarbonCfgRegister_addCustomCode__SWIG_0(void* reg) {
   return reg ? add(reg, "CustomCodes", mk("CarbonCfgRegCustomCode")) : nullptr;

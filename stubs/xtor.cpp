@@ -315,7 +315,6 @@ void detach(Obj* inst) {  // the instance's attached connections leave their RTL
 bool removeInst(void* cfg, void* inst) {
   if (!inst || removeFrom(cfg, "XtorInstances", inst) < 0) return false;
   detach(O(inst));
-  O(inst)->parent = nullptr;
   for (Obj* other : L(cfg, "XtorInstances"))
     if (gr(other, "ClockMaster") == inst) sr(other, "ClockMaster", nullptr);
   return true;
@@ -704,7 +703,7 @@ EP void* CSharp_CarbonCfg_addParam__SWIG_2(void* cfg, const char* n, int type, c
 NUM(CarbonCfg_numParams, "Params")
 AT(CarbonCfg_getParam, "Params")
 EP void CSharp_CarbonCfg_removeParam(void* cfg, void* pi) {
-  if (removeFrom(cfg, "Params", pi) >= 0) O(pi)->parent = nullptr;
+  removeFrom(cfg, "Params", pi);
 }
 EP void CSharp_CarbonCfg_removeParameters(void* cfg) {
   if (!cfg) return;
