@@ -6,9 +6,8 @@
 #include <iterator>
 #include <set>
 
-static Obj* made(const char* kind, void* port, std::initializer_list<std::pair<const char*, std::string>> vals) {
-  Obj* o = mk(kind);
-  for (auto& v : vals) o->val[v.first] = v.second;
+static Obj* made(const char* kind, void* port, std::map<std::string, std::string> vals) {
+  Obj* o = made(kind, std::move(vals));
   o->ref["RTLPort"] = O(port);
   return o;
 }
@@ -76,11 +75,7 @@ EP unsigned CSharp_CarbonCfgRTLPort_isConnected(void* p) { return !L(p, "Connect
 EP unsigned CSharp_CarbonCfgRTLPort_isDisconnected(void* p) { return L(p, "Connections").empty(); }
 
 // Clock frequency: clock cycles per component cycles. Generators own theirs in "Frequency".
-static Obj* freq(void* c) {
-  Objs& l = L(c, "Frequency");
-  if (l.empty()) l.push_back(mk("CarbonCfgClockFrequency", O(c)));
-  return l[0];
-}
+static Obj* freq(void* c) { return single(c, "Frequency", "CarbonCfgClockFrequency"); }
 static void putFreq(void* c, unsigned clock, unsigned comp) {
   su(freq(c), "ClockCycles", clock);
   su(freq(c), "CompCycles", comp);
@@ -89,10 +84,7 @@ static std::string freqText(void* c) {
   return gs(freq(c), "ClockCycles") + " clock cycles per " + gs(freq(c), "CompCycles") + " component cycles";
 }
 EP void* CSharp_new_CarbonCfgClockFrequency(unsigned clock, unsigned comp) {
-  Obj* f = mk("CarbonCfgClockFrequency");
-  f->val["ClockCycles"] = n(clock);
-  f->val["CompCycles"] = n(comp);
-  return f;
+  return made("CarbonCfgClockFrequency", {{"ClockCycles", n(clock)}, {"CompCycles", n(comp)}});
 }
 GETU(CarbonCfgClockFrequency_getClockCycles, "ClockCycles")
 PUTU(CarbonCfgClockFrequency_putClockCycles, "ClockCycles")
@@ -301,7 +293,7 @@ EP void* CSharp_CarbonCfg_findESLPort(void* cfg, const char* name) {
 }
 EP void CSharp_CarbonCfg_changeESLName(void*, void* esl, const char* name) { ss(esl, "Name", str(name)); }
 EP void CSharp_CarbonCfg_getUniqueESLName(void* cfg, void* buf, const char* name) {
-  uniqueInto(buf, eslPorts(cfg), str(name));
+  uniqueInto(buf, eslPorts(cfg), name);
 }
 
 // Directions: CarbonCfgRTLPortType and CarbonCfgESLPortType members by meaning (input, output,

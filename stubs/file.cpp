@@ -281,8 +281,6 @@ void cloneHelper(void* src, void* dst) {
   for (auto& r : O(src)->ref) O(dst)->ref[r.first] = r.second;
   touch(O(dst));
 }
-
-const char* sections[] = {"Class", "Constructor", "Destructor", "Init", "Reset", "Terminate", nullptr};
 }  // namespace
 
 void writeElement(void* o, void* writer) {
@@ -373,7 +371,7 @@ EP char* CSharp_CarbonCfg_cbuildVersion(void* p) {
 }
 EP char* CSharp_CarbonCfg_getComponentTag(void* p) { return dup(isa(O(p), "CarbonCfgSub") ? "subcomponent" : "component"); }
 // The sections of component custom code, a null-terminated array of names.
-EP void* CSharp_CarbonCfg_getLegalSections(void* p) { return sections; }
+EP void* CSharp_CarbonCfg_getLegalSections(void* p) { return compCustomCodeSections; }
 EP void* CSharp_CarbonCfg_getComponentJournalXML(void* p) { return box("QString", gs(p, "ComponentJournalXML")); }
 EP void CSharp_CarbonCfg_putComponentJournalXML(void* p, void* q) {
   if (need(q, "newVal")) ss(p, "ComponentJournalXML", gs(q, "v"));
@@ -447,12 +445,10 @@ EP void* CSharp_new_CarbonCfgRegister__SWIG_1(void* s, void* groupName) {
 
 // Clones into a component: its template resolves the copies' text.
 EP void* CSharp_CarbonCfg_clone__SWIG_0(void* p, void* cc) { return copyInto(cc, templOf(p), p, "CustomCodes", false); }
+EP void* CSharp_CarbonCfg_addGroup(void* cfg, const char* name);  // reg.cpp
 EP void* CSharp_CarbonCfg_clone__SWIG_1(void* p, void* group, void* reg) {
   Obj *g = O(group), *r = copyInto(reg, templOf(p), p, "Registers", false);
-  if (r && !g && gr(reg, "Group") && !(g = find(p, "Groups", gs(gr(reg, "Group"), "Name")))) {
-    g = add(p, "Groups", mk("CarbonCfgGroup"));
-    g->val["Name"] = gs(gr(reg, "Group"), "Name");
-  }
+  if (r && !g && gr(reg, "Group")) g = O(CSharp_CarbonCfg_addGroup(p, gs(gr(reg, "Group"), "Name").c_str()));
   if (r) r->ref["Group"] = g;
   return r;
 }

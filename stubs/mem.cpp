@@ -4,6 +4,7 @@
 // Block base and size count words; a location's word offsets count from its block's base.
 // The latest check or warning on an element is kept in its value "Message".
 #include "model.h"
+#include <iterator>
 #include <strings.h>
 
 static std::string hex(uint64_t v) {
@@ -107,10 +108,9 @@ static void warn(void* e, void* cfg, const std::string& info, void* msg) {
 // ---- memories
 static Obj* newMemory(void* cfg, const char* signal, const char* name, const char* initFile, uint64_t maxAddrs,
                       unsigned width, int rt, const char* comment, const char* dasm, const char* dasmr) {
-  Obj* m = mk("CarbonCfgMemory");
-  m->val = {{"Path", str(signal)}, {"Name", str(name)}, {"InitFile", str(initFile)}, {"MaxAddrs", std::to_string(maxAddrs)},
+  Obj* m = made("CarbonCfgMemory", {{"Path", str(signal)}, {"Name", str(name)}, {"InitFile", str(initFile)}, {"MaxAddrs", std::to_string(maxAddrs)},
             {"Width", std::to_string(width)}, {"ReadmemType", std::to_string(rt)}, {"Comment", str(comment)},
-            {"MemoryDisassemblyName", str(dasm)}, {"MemoryDisassemblerName", str(dasmr)}};
+            {"MemoryDisassemblyName", str(dasm)}, {"MemoryDisassemblerName", str(dasmr)}});
   if (cfg) m->ref["Parent"] = O(cfg);
   return m;
 }
@@ -154,7 +154,7 @@ NUM(CarbonCfg_numMemories, "Memories")
 AT(CarbonCfg_getMemory, "Memories")
 EP void CSharp_CarbonCfg_changeMemoryName(void*, void* m, const char* n) { ss(m, "Name", str(n)); }
 EP void CSharp_CarbonCfg_getUniqueMemName(void* c, void* buf, const char* n) {
-  uniqueInto(buf, L(c, "Memories"), str(n));
+  uniqueInto(buf, L(c, "Memories"), n);
 }
 EP void CSharp_CarbonCfg_removeMemory(void* c, void* m) { removeFrom(c, "Memories", m); }
 EP int CSharp_CarbonCfg_removeMemoryUndo(void* c, void* m) { return removeFrom(c, "Memories", m); }
@@ -236,9 +236,7 @@ PUTI(CarbonCfgMemory_putElementGenerationType, "ElementGenerationType")
 // System address ESL ports: objects with "Name" and "BaseAddress".
 NUM(CarbonCfgMemory_numSystemAddressESLPorts, "SysAddrPorts")
 EP void CSharp_CarbonCfgMemory_addSystemAddressESLPort(void* p, const char* n, long long a) {
-  if (!p) return;
-  Obj* s = add(p, "SysAddrPorts", mk("SysAddrPort"));
-  s->val = {{"Name", str(n)}, {"BaseAddress", std::to_string(a)}};
+  if (p) add(p, "SysAddrPorts", made("SysAddrPort", {{"Name", str(n)}, {"BaseAddress", std::to_string(a)}}));
 }
 EP char* CSharp_CarbonCfgMemory_getSystemAddressESLPortName__SWIG_0(void* p) { return dup(gs(at(p, "SysAddrPorts", 0), "Name")); }
 EP char* CSharp_CarbonCfgMemory_getSystemAddressESLPortName__SWIG_1(void* p, unsigned i) {
@@ -264,15 +262,10 @@ EP void CSharp_CarbonCfgMemory_removeAllSystemAddressESLPorts(void* p) { clearLi
 
 // ---- blocks
 EP void* CSharp_new_CarbonCfgMemoryBlock(unsigned w) {
-  Obj* b = mk("CarbonCfgMemoryBlock");
-  b->val["Width"] = std::to_string(w);
-  return b;
+  return made("CarbonCfgMemoryBlock", {{"Width", std::to_string(w)}});
 }
 EP void* CSharp_CarbonCfgMemory_addMemoryBlock(void* p) {
-  if (!p) return nullptr;
-  Obj* b = mk("CarbonCfgMemoryBlock");
-  b->val["Name"] = uniqueName(L(p, "Blocks"), "block");
-  return add(p, "Blocks", b);
+  return p ? add(p, "Blocks", made("CarbonCfgMemoryBlock", {{"Name", uniqueName(L(p, "Blocks"), "block")}})) : nullptr;
 }
 NUM(CarbonCfgMemory_numMemoryBlocks, "Blocks")
 AT(CarbonCfgMemory_getMemoryBlock, "Blocks")
@@ -453,8 +446,9 @@ PUTS(CarbonCfgMemoryLocUser_putName, "Name")
 
 // ---- custom code: "Code", "Position", "Section" (the kind's section enum), "ElementGenerationType".
 // Section texts are the kind's section enum members without their "e".
+const char* compCustomCodeSections[] = {"Class", "Constructor", "Destructor", "Init", "Reset", "Terminate", nullptr};
 static const std::map<std::string, std::vector<const char*>> sections = {
-    {"CarbonCfgCompCustomCode", {"Class", "Constructor", "Destructor", "Init", "Reset", "Terminate"}},
+    {"CarbonCfgCompCustomCode", {compCustomCodeSections, std::end(compCustomCodeSections) - 1}},
     {"CarbonCfgCadiCustomCode", {"Class", "Constructor", "Destructor", "Read", "Write"}},
     {"CarbonCfgRegCustomCode", {"Class", "Constructor", "Destructor", "Read", "Write", "Reset"}},
     {"CarbonCfgMemoryCustomCode", {"Class", "Constructor", "Destructor", "Read", "Write"}},

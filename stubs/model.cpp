@@ -159,8 +159,8 @@ std::string uniqueName(const Objs& used, const std::string& name, const std::str
     if (!taken(name + "_" + std::to_string(i))) return name + "_" + std::to_string(i);
 }
 
-void uniqueInto(void* buf, const Objs& used, const std::string& name) {
-  if (buf) ss(buf, "v", uniqueName(used, name));
+void uniqueInto(void* buf, const Objs& used, const char* name) {
+  if (buf) ss(buf, "v", uniqueName(used, str(name)));
 }
 
 Obj* box(const char* kind, const std::string& v) {

@@ -57,7 +57,7 @@ Obj* single(void* p, const std::string& k, const char* kind);  // the one child 
 int removeFrom(void* p, const std::string& k, void* c);  // index c had, or -1; c is left unowned
 void insertAt(void* p, const std::string& k, void* c, int64_t i);
 std::string uniqueName(const Objs& used, const std::string& name, const std::string& nameKey = "Name");
-void uniqueInto(void* buf, const Objs& used, const std::string& name);  // into a UtString buffer, if any
+void uniqueInto(void* buf, const Objs& used, const char* name);  // into a UtString buffer, if any
 
 // Opaque native values (UtString, QString, DynBitVector, SInt32 ...) hold their text in "v".
 Obj* box(const char* kind, const std::string& v);
@@ -100,6 +100,9 @@ void message(Obj* cfg, const std::string& severity, const std::string& text);
 void writeElement(void* o, void* writer);      // appends o, in the file format, to writer's "v"
 Obj* readElement(const std::string& kind, void* stream, Obj* parent);  // builds one from "v"
 #define WRITE(F) EP void CSharp_##F(void* p, void* w) { if (!w) argNull("xml"); else writeElement(p, w); }
+
+// The sections of component custom code, null-terminated (mem.cpp).
+extern const char* compCustomCodeSections[];
 
 // Checks that CarbonCfg.read runs after loading (file.cpp calls them); each records what it
 // finds as messages on the component and answers the number of errors.

@@ -52,10 +52,10 @@ EP void CSharp_CarbonCfg_changeRegGroup(void* cfg, void* reg, const char* name) 
   if (reg) sr(reg, "Group", CSharp_CarbonCfg_addGroup(cfg, name));
 }
 EP void CSharp_CarbonCfg_getUniqueRegName(void* cfg, void* buf, const char* name) {
-  uniqueInto(buf, L(cfg, "Registers"), str(name));
+  uniqueInto(buf, L(cfg, "Registers"), name);
 }
 EP void CSharp_CarbonCfg_getUniqueGroupName(void* cfg, void* buf, const char* name) {
-  uniqueInto(buf, L(cfg, "Groups"), str(name));
+  uniqueInto(buf, L(cfg, "Groups"), name);
 }
 
 EP void CSharp_CarbonCfg_removeRegister(void* cfg, void* reg) {
