@@ -15,9 +15,8 @@ static Obj* adopt(Obj* cfg, Obj* g) {  // a group given by the caller, as one th
 
 static Obj* newRegister(Obj* cfg, const char* name, void* group, unsigned width, unsigned bigEndian,
                         int radix, const char* comment, unsigned pcReg) {
-  Obj* r = mk("CarbonCfgRegister");
-  r->val = {{"Name", str(name)}, {"Width", std::to_string(width)}, {"BigEndian", bigEndian ? "1" : "0"},
-            {"Radix", std::to_string(radix)}, {"Comment", str(comment)}, {"PcReg", pcReg ? "1" : "0"}};
+  Obj* r = made("CarbonCfgRegister", {{"Name", str(name)}, {"Width", std::to_string(width)}, {"BigEndian", bigEndian ? "1" : "0"},
+                                      {"Radix", std::to_string(radix)}, {"Comment", str(comment)}, {"PcReg", pcReg ? "1" : "0"}});
   r->ref["Group"] = adopt(cfg, O(group));
   return cfg ? add(cfg, "Registers", r) : r;
 }
@@ -30,9 +29,7 @@ EP void* CSharp_CarbonCfg_addRegister(void* cfg, const char* n, void* g, unsigne
   return newRegister(O(cfg), n, g, w, be, rx, c, pc);
 }
 EP void* CSharp_new_CarbonCfgGroup(const char* name) {
-  Obj* g = mk("CarbonCfgGroup");
-  g->val["Name"] = str(name);
-  return g;
+  return made("CarbonCfgGroup", {{"Name", str(name)}});
 }
 EP void* CSharp_CarbonCfg_addGroup(void* cfg, const char* name) {
   if (Obj* g = find(cfg, "Groups", str(name))) return g;
@@ -166,9 +163,7 @@ EP void* CSharp_CarbonCfgRegister_RTLLoop___ref__(void* loop) {
 
 // Fields.
 EP void* CSharp_new_CarbonCfgRegisterField(unsigned high, unsigned low, int access) {
-  Obj* f = mk("CarbonCfgRegisterField");
-  f->val = {{"High", std::to_string(high)}, {"Low", std::to_string(low)}, {"Access", std::to_string(access)}};
-  return f;
+  return made("CarbonCfgRegisterField", {{"High", std::to_string(high)}, {"Low", std::to_string(low)}, {"Access", std::to_string(access)}});
 }
 GETS(CarbonCfgRegisterField_getName, "Name")
 PUTS(CarbonCfgRegisterField_putName, "Name")
@@ -188,15 +183,11 @@ EP void CSharp_CarbonCfgRegisterField_putLoc(void* f, void* loc) {
 
 // Locations.
 static Obj* rtlLoc(const char* kind, const char* path, bool range, unsigned left, unsigned right) {
-  Obj* l = mk(kind);
-  l->val = {{"Path", str(path)}, {"HasRange", range ? "1" : "0"}, {"Left", std::to_string(left)},
-            {"Right", std::to_string(right)}};
-  return l;
+  return made(kind, {{"Path", str(path)}, {"HasRange", range ? "1" : "0"}, {"Left", std::to_string(left)},
+                     {"Right", std::to_string(right)}});
 }
 EP void* CSharp_new_CarbonCfgRegisterLocConstant(unsigned long long v) {
-  Obj* l = mk("CarbonCfgRegisterLocConstant");
-  l->val["Value"] = std::to_string(v);
-  return l;
+  return made("CarbonCfgRegisterLocConstant", {{"Value", std::to_string(v)}});
 }
 EP void* CSharp_new_CarbonCfgRegisterLocReg__SWIG_0(const char* path) {
   return rtlLoc("CarbonCfgRegisterLocReg", path, false, 0, 0);
