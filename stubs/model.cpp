@@ -164,9 +164,7 @@ void uniqueInto(void* buf, const Objs& used, const char* name) {
 }
 
 Obj* box(const char* kind, const std::string& v) {
-  Obj* o = mk(kind);
-  o->val["v"] = v;
-  return o;
+  return made(kind, {{"v", v}});
 }
 
 // Template variables are written $(name) in a text.

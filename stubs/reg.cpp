@@ -258,9 +258,7 @@ EP void* CSharp_CarbonCfg_getTemplate(void* cfg) {
 }
 EP unsigned CSharp_CarbonCfgTemplate_addVariable(void* t, const char* name, const char* value) {
   if (!t || find(t, "Variables", str(name))) return 0;
-  Obj* v = mk("Variable");
-  v->val = {{"Name", str(name)}, {"Value", str(value)}};
-  add(t, "Variables", v);
+  add(t, "Variables", made("Variable", {{"Name", str(name)}, {"Value", str(value)}}));
   return 1;
 }
 NUM(CarbonCfgTemplate_getNumVariables, "Variables")
