@@ -169,11 +169,6 @@ static bool removeRec(void* c, void* m) {
   return false;
 }
 EP void CSharp_CarbonCfg_removeMemoryRecursive(void* c, void* m) { removeRec(c, m); }
-static void clearList(void* c, const char* k) {
-  if (!c) return;
-  L(c, k).clear();
-  touch(O(c));
-}
 EP void CSharp_CarbonCfg_clearMemory(void* c) { clearList(c, "Memories"); }
 EP void CSharp_CarbonCfg_removeMemoriesRecursive(void* c) {
   clearList(c, "Memories");

@@ -130,6 +130,13 @@ Obj* single(void* p, const std::string& k, const char* kind) {
   if (l.empty()) l.push_back(mk(kind, O(p)));
   return l[0];
 }
+void clearList(void* p, const std::string& k) {
+  if (!p) return;
+  for (Obj* c : L(p, k))
+    if (c->parent == O(p)) c->parent = nullptr;
+  L(p, k).clear();
+  touch(O(p));
+}
 int removeFrom(void* p, const std::string& k, void* c) {
   Objs& l = L(p, k);
   auto it = std::find(l.begin(), l.end(), O(c));

@@ -53,6 +53,7 @@ Objs& L(void* p, const std::string& k);
 Obj* at(void* p, const std::string& k, uint64_t i);  // null past the end
 Obj* find(void* p, const std::string& k, const std::string& name, const std::string& nameKey = "Name");
 Obj* add(void* p, const std::string& k, Obj* c);      // appends c, sets its parent, returns c
+void clearList(void* p, const std::string& k);  // empties list k, leaving its children unowned
 Obj* single(void* p, const std::string& k, const char* kind);  // the one child under k, made on first use
 int removeFrom(void* p, const std::string& k, void* c);  // index c had, or -1; c is left unowned
 void insertAt(void* p, const std::string& k, void* c, int64_t i);

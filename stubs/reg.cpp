@@ -268,9 +268,8 @@ EP char* CSharp_CarbonCfgTemplate_getValue(void* t, const char* name) {
 }
 EP void CSharp_CarbonCfgTemplate_clear(void* t) {
   if (!t) return;
-  L(t, "Variables").clear();
+  clearList(t, "Variables");
   O(t)->val.erase("ErrMsg");
-  touch(O(t));
 }
 GETS(CarbonCfgTemplate_getErrMsg, "ErrMsg")
 EP unsigned CSharp_CarbonCfgTemplate_resolveString(void* t, const char* src, void* dst) {

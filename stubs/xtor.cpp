@@ -706,8 +706,5 @@ EP void CSharp_CarbonCfg_removeParam(void* cfg, void* pi) {
   removeFrom(cfg, "Params", pi);
 }
 EP void CSharp_CarbonCfg_removeParameters(void* cfg) {
-  if (!cfg) return;
-  for (Obj* pi : L(cfg, "Params")) pi->parent = nullptr;
-  L(cfg, "Params").clear();
-  touch(O(cfg));
+  clearList(cfg, "Params");
 }
