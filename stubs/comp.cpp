@@ -96,8 +96,16 @@ EP void* CSharp_CarbonCfg_addRTLPort(void* p, const char* name, unsigned width, 
 NUM(CarbonCfg_numRTLPorts, "RTLPorts")
 AT(CarbonCfg_getRTLPort, "RTLPorts")
 FIND(CarbonCfg_findRTLPort, "RTLPorts")
+// A removed port leaves its connections (and so its transactor slots) and the parameter
+// instances that list it.
+EP void CSharp_CarbonCfg_removeAllConnections(void*, void* port);
+EP void CSharp_CarbonCfgXtorParamInst_removeRTLPort(void* p, void* port);
 EP void CSharp_CarbonCfg_removeRTLPort(void* p, void* port) {
-  removeFrom(p, "RTLPorts", port);
+  if (removeFrom(p, "RTLPorts", port) < 0) return;
+  CSharp_CarbonCfg_removeAllConnections(p, port);
+  for (Obj* inst : L(p, "XtorInstances"))
+    for (Obj* pi : L(inst, "Params")) CSharp_CarbonCfgXtorParamInst_removeRTLPort(pi, port);
+  for (Obj* pi : L(p, "Params")) CSharp_CarbonCfgXtorParamInst_removeRTLPort(pi, port);
 }
 GETS(CarbonCfgRTLPort_getName, "Name")
 GETU(CarbonCfgRTLPort_getWidth, "Width")

@@ -291,7 +291,12 @@ EP void* CSharp_CarbonCfg_findESLPort(void* cfg, const char* name) {
     if (gs(c, "Name") == str(name)) return c;
   return nullptr;
 }
-EP void CSharp_CarbonCfg_changeESLName(void*, void* esl, const char* name) { ss(esl, "Name", str(name)); }
+// A name another ESL port has is made unique, as addESLPort makes it.
+EP void CSharp_CarbonCfg_changeESLName(void* cfg, void* esl, const char* name) {
+  Objs others = eslPorts(cfg);
+  others.erase(std::remove(others.begin(), others.end(), O(esl)), others.end());
+  ss(esl, "Name", uniqueName(others, str(name)));
+}
 EP void CSharp_CarbonCfg_getUniqueESLName(void* cfg, void* buf, const char* name) {
   uniqueInto(buf, eslPorts(cfg), name);
 }

@@ -8,7 +8,10 @@
 //   replayable 0|1 | ondemand 0|1 | attr NAME TEXT | intattr NAME NUMBER
 // Node records, one a node:  node PATH FIELD...
 // PATH is the full hierarchical name, dot separated; an element adds [index] (top.mem[3] is a
-// child of top.mem). The scopes a path passes through are implied nodes, so parents need no line.
+// child of top.mem) and takes the array's element type (packed ranges, the remaining unpacked
+// dimensions, enums, texts it lacks, a struct's fields). The scopes a path passes through are
+// implied nodes, so parents need no line. An element asked for (carbonDBGetArrayElement) that the
+// file does not hold is made apart: no loop, find or parent's child list shows it.
 // A FIELD is a flag or key=value (lists are comma separated):
 //   range=MSB:LSB,...  packed ranges, outer first   array=LEFT:RIGHT,...  unpacked dimensions
 //   enum=A,B,...  src=FILE:LINE  tags=T,...  alias=PATH (an alias of that node)  fanin=PATH,...
@@ -18,9 +21,9 @@
 //   forcible tied tristate constant struct temp hidden liveInput liveOutput idleDeposit excluded
 //   rangeRequired
 // Rules: a primary port is a port directly under a design root (a node without parent); a
-// struct's children are its fields; MSB/LSB and the width are the innermost packed range's, the
-// packed width is the product of the packed ranges (a struct's: the sum of its fields' bit
-// sizes), the bit size is the packed width times the unpacked sizes.
+// struct's children other than its elements are its fields; MSB/LSB and the width are the
+// innermost packed range's, the packed width is the product of the packed ranges (a struct's: the
+// sum of its fields' bit sizes), the bit size is the packed width times the unpacked sizes.
 //
 // Opening a database checks a licence first, and the stand-in's licence check always refuses.
 // Tests open files behind it through StandInOpenDB, which no product path calls.
@@ -62,7 +65,7 @@ struct DB {
   std::map<std::string, std::string> head, sattr;
   std::map<std::string, uint32_t> iattr;
   std::vector<Node*> nodes;
-  std::map<std::string, Node*> byPath;
+  std::map<std::string, Node*> byPath, elems;  // elems: elements made when asked for
 };
 struct Iter {
   std::vector<Node*> items;
@@ -165,10 +168,15 @@ bool field(Node* n, const std::string& t, std::string& err) {
 void freeDB(DB* d) {
   dbs.erase(d);
   for (Node* n : d->nodes) liveNodes.erase(n), delete n;
+  for (auto& e : d->elems) liveNodes.erase(e.second), delete e.second;
   for (auto it = dbOf.begin(); it != dbOf.end();) it = it->second == d ? dbOf.erase(it) : std::next(it);
   delete d;
 }
 
+bool isElement(const Node* n) {
+  return n->parent && !n->parent->unpacked.empty() && n->path[n->parent->path.size()] == '[';
+}
+void elementType(Node* e, const Node* a);  // e takes its array a's element type
 DB* load(const std::string& file, std::string& err) {
   std::ifstream in(file);
   if (!in) return err = "cannot read '" + file + "'", nullptr;
@@ -204,8 +212,10 @@ DB* load(const std::string& file, std::string& err) {
       return nullptr;
     }
   }
-  for (Node* n : d->nodes)
+  for (Node* n : d->nodes) {
     for (auto& t : n->tags) n->tagv.push_back(&t[0]);
+    if (isElement(n)) elementType(n, n->parent);
+  }
   return d;
 }
 
@@ -230,6 +240,13 @@ Iter* loopOf(std::vector<Node*> items) {
 
 bool primary(const Node* n) { return n->parent && !n->parent->parent; }
 bool async(const Node* n) { return is(n, fAsync) || is(n, fAOut) || is(n, fADep) || is(n, fAPos) || is(n, fANeg); }
+std::vector<Node*> fields(const Node* n) {
+  std::vector<Node*> f;
+  if (is(n, fStruct))
+    for (Node* k : n->kids)
+      if (!isElement(k)) f.push_back(k);
+  return f;
+}
 int packedWidth(const Node* n);
 int bitSize(const Node* n) {
   int s = packedWidth(n);
@@ -240,7 +257,7 @@ int packedWidth(const Node* n) {
   int s = 1;
   if (is(n, fStruct)) {
     s = 0;
-    for (Node* k : n->kids) s += bitSize(k);
+    for (Node* k : fields(n)) s += bitSize(k);
   }
   for (auto& r : n->packed) s *= size(r);
   return s;
@@ -262,6 +279,15 @@ Node* child(Node* n, const std::string& leaf) {
   for (Node* k : n->kids)
     if (k->leaf == leaf) return k;
   return nullptr;
+}
+void elementType(Node* e, const Node* a) {
+  e->packed = a->packed;
+  e->unpacked.assign(a->unpacked.begin() + 1, a->unpacked.end());
+  e->enums = a->enums;
+  e->text.insert(a->text.begin(), a->text.end());
+  e->flags |= a->flags & 1u << fStruct;
+  for (Node* f : fields(a))
+    if (!child(e, f->leaf)) e->kids.push_back(f);
 }
 bool glob(const char* p, const char* s) {
   if (!*p) return !*s;
@@ -475,7 +501,7 @@ INT(GetArrayRightBound, n->unpacked.empty() ? 0 : n->unpacked[0].second)
 INT(GetArrayDims, (int)n->unpacked.size())
 INT(GetArrayNumDeclaredDims, (int)(n->unpacked.size() + n->packed.size()))
 INT(GetNumberElemInEnum, (int)n->enums.size())
-INT(GetNumStructFields, is(n, fStruct) ? (int)n->kids.size() : 0)
+INT(GetNumStructFields, (int)fields(n).size())
 INT(GetRangeConstraintLeftBound, n->hasConstraint ? n->constraint.first : 0)
 INT(GetRangeConstraintRightBound, n->hasConstraint ? n->constraint.second : 0)
 INT(GetSourceLine, n->line)
@@ -505,7 +531,10 @@ EP char* CSharp_carbonDBGetEnumElem(void* d, void* p, int i) {
 }
 EP void* CSharp_carbonDBGetStructFieldByName(void* d, void* p, const char* name) {
   Node* n = N(D(d), p);
-  return is(n, fStruct) ? child(n, str(name)) : nullptr;
+  if (n)
+    for (Node* f : fields(n))
+      if (f->leaf == str(name)) return f;
+  return nullptr;
 }
 EP void* CSharp_carbonDBGetCarbonNet(void* d, void* p) {
   return CSharp_carbonDBCanBeCarbonNet(d, p) ? p : nullptr;
@@ -524,18 +553,21 @@ EP void* CSharp_carbonDBGetArrayElement(void* d, void* p, void* indices, int dim
     Range r = n->unpacked[k];
     if (ix[k] < std::min(r.first, r.second) || ix[k] > std::max(r.first, r.second)) return nullptr;
   }
-  std::string path = n->path;
   Node* e = n;
   for (int k = 0; k < dims; ++k) {
-    path += "[" + std::to_string(ix[k]) + "]";
-    bool made = !n->db->byPath.count(path);
-    e = nodeAt(n->db, path);
-    if (!made) continue;
-    e->declared = true;
-    e->packed = n->packed;
-    e->unpacked.assign(n->unpacked.begin() + k + 1, n->unpacked.end());
-    e->enums = n->enums;
-    e->text = n->text;
+    std::string path = e->path + "[" + std::to_string(ix[k]) + "]";
+    Node* a = e;
+    if (n->db->byPath.count(path)) e = n->db->byPath[path];
+    else if (!(e = n->db->elems[path])) {
+      e = n->db->elems[path] = new Node;
+      e->db = n->db;
+      e->parent = a;
+      e->path = path;
+      e->declared = true;
+      parentPath(path, e->leaf);
+      elementType(e, a);
+      liveNodes.insert(e);
+    }
   }
   return e;
 }

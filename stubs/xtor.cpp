@@ -307,14 +307,14 @@ Obj* findParamInst(void* inst, const std::string& name, bool showHidden) {
 }
 std::string text(void* utString) { return gs(utString, "v"); }
 std::string slot(unsigned i) { return "Conn" + std::to_string(i); }
-void detach(Obj* inst) {  // the instance's attached connections leave their RTL ports
-  for (auto& r : inst->ref)
-    if (r.first.compare(0, 4, "Conn") == 0 && r.second && gr(r.second, "RTLPort"))
-      CSharp_CarbonCfgRTLPort_disconnect(gr(r.second, "RTLPort"), r.second);
+void detach(void* cfg, Obj* inst) {  // connections to the instance leave the component's RTL ports
+  for (Obj* port : L(cfg, "RTLPorts"))
+    for (Obj* c : Objs(L(port, "Connections")))
+      if (gr(c, "Instance") == inst) CSharp_CarbonCfgRTLPort_disconnect(port, c);
 }
 bool removeInst(void* cfg, void* inst) {
   if (!inst || removeFrom(cfg, "XtorInstances", inst) < 0) return false;
-  detach(O(inst));
+  detach(cfg, O(inst));
   for (Obj* other : L(cfg, "XtorInstances"))
     if (gr(other, "ClockMaster") == inst) sr(other, "ClockMaster", nullptr);
   return true;
@@ -577,8 +577,11 @@ EP void* CSharp_CarbonCfgXtorInstance_getAbstraction(void* p) { return find(gr(p
 EP void* CSharp_CarbonCfgXtorInstance_getConnection(void* p, unsigned i) { return gr(p, slot(i)); }
 EP void CSharp_CarbonCfgXtorInstance_putConnection(void* p, unsigned i, void* c) {
   if (!p || i >= L(gr(p, "Xtor"), "Ports").size()) return;
+  Obj* held = gr(p, slot(i));
   sr(p, slot(i), c);
   if (c) O(c)->ref["Instance"] = O(p), O(c)->val["PortIndex"] = std::to_string(i);
+  // The connection the slot held leaves its RTL port.
+  if (held && held != c && isa(held->parent, "CarbonCfgRTLPort")) CSharp_CarbonCfgRTLPort_disconnect(held->parent, held);
 }
 EP unsigned CSharp_CarbonCfgXtorInstance_numParams(void* p) { return (unsigned)params(p, false).size(); }
 EP void* CSharp_CarbonCfgXtorInstance_getParamInstance__SWIG_0(void* p, unsigned i, unsigned all) {
@@ -702,9 +705,16 @@ EP void* CSharp_CarbonCfg_addParam__SWIG_2(void* cfg, const char* n, int type, c
 }
 NUM(CarbonCfg_numParams, "Params")
 AT(CarbonCfg_getParam, "Params")
+// A removed parameter leaves the ESL ports that link it.
+static void unlinkParam(void* cfg, Obj* pi) {
+  for (Obj* port : L(cfg, "RTLPorts"))
+    for (Obj* c : L(port, "Connections"))
+      if (gr(c, "ParamInstance") == pi) sr(c, "ParamInstance", nullptr);
+}
 EP void CSharp_CarbonCfg_removeParam(void* cfg, void* pi) {
-  removeFrom(cfg, "Params", pi);
+  if (removeFrom(cfg, "Params", pi) >= 0) unlinkParam(cfg, O(pi));
 }
 EP void CSharp_CarbonCfg_removeParameters(void* cfg) {
+  for (Obj* pi : L(cfg, "Params")) unlinkParam(cfg, pi);
   clearList(cfg, "Params");
 }

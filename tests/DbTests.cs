@@ -199,6 +199,30 @@ node chip.k constant tied
   }
 
   [Fact]
+  public void AnArrayElementTakesTheElementTypeAndLeavesTheArrayAsItWas() {
+    IntPtr p = StandInOpenDB(Write("node soc.pkts struct array=0:3\nnode soc.pkts.hdr range=3:0\nnode soc.pkts.len range=5:0\n" +
+      "node t.regs range=31:0 array=0:7\nnode t.m range=7:0 array=0:1\nnode t.m[1] observable\n"));
+    var db = new SWIGTYPE_p_CarbonDB(p, false);
+    SWIGTYPE_p_CarbonDBNode pkts = carbonDBFindNode(db, "soc.pkts"), regs = carbonDBFindNode(db, "t.regs");
+    string Seen() => Names(db, carbonDBLoopChildren(db, regs)) + "|" + Names(db, carbonDBLoopMatching(db, "t.*")) + "|" +
+      (carbonDBFindNode(db, "t.regs[2]") == null);
+    string before = Seen();
+    IntPtr buf = Marshal.AllocHGlobal(4);
+    Marshal.WriteInt32(buf, 2);
+    var ix = new SWIGTYPE_p_int(buf, false);
+    var e = carbonDBGetArrayElement(db, pkts, ix, 1);
+    Assert.Equal((1, 2, 10), (carbonDBIsStruct(db, e), carbonDBGetNumStructFields(db, e), carbonDBGetBitSize(db, e)));
+    Assert.Equal(H(carbonDBFindNode(db, "soc.pkts.len")), H(carbonDBGetStructFieldByName(db, e, "len")));
+    Assert.Equal((2, 10, 40), (carbonDBGetNumStructFields(db, pkts), carbonDBGetPackedWidth(db, pkts), carbonDBGetBitSize(db, pkts)));
+    Assert.NotNull(carbonDBGetArrayElement(db, regs, ix, 1));
+    Assert.Equal(before, Seen());
+    Marshal.WriteInt32(buf, 0);
+    var m0 = carbonDBGetArrayElement(db, carbonDBFindNode(db, "t.m"), ix, 1);
+    Assert.Equal((8, 8), (carbonDBGetBitSize(db, carbonDBFindNode(db, "t.m[1]")), carbonDBGetBitSize(db, m0)));
+    Marshal.FreeHGlobal(buf);
+  }
+
+  [Fact]
   public void MissingPathsAndExhaustedIteratorsGiveNull() {
     var db = Open();
     var chip = carbonDBFindNode(db, "chip");

@@ -76,6 +76,49 @@ public class FileTests {
     File.Delete(again);
   }
 
+  // A rename to a taken ESL name, a displaced transactor connection, a removed RTL port and a
+  // removed parameter leave nothing behind that the written file cannot read back.
+  [Fact]
+  public void EditsThatRenameDisplaceOrRemoveStillReadBack() {
+    var cfg = new CarbonCfgTop();
+    var xtor = new CarbonCfgXtor("x", "lib");
+    xtor.addPort(new CarbonCfgXtorPort(1, CarbonCfgRTLPortType.eInput, "p", ""));
+    xtor.addParam(new CarbonCfgXtorParam(32, CarbonCfgParamDataType.eUInt, CarbonCfgParamFlag.eInitTime, "latency", "", "1", "", "", ""));
+    var a = cfg.addRTLPort("a", 8, CarbonCfgRTLPortType.eInput);
+    var b = cfg.addRTLPort("b", 4, CarbonCfgRTLPortType.eOutput);
+    cfg.addESLPort(a, "nm", CarbonCfgESLPortType.eInput, "", CarbonCfgESLPortMode.eDefault);
+    var e2 = cfg.addESLPort(b, "other", CarbonCfgESLPortType.eOutput, "", CarbonCfgESLPortMode.eDefault);
+    cfg.changeESLName(e2, "nm");
+    Assert.Equal("nm_1", e2.getName());
+    var p = cfg.addParam("p", CarbonCfgParamDataType.eInt, "4", CarbonCfgParamFlag.eRunTime, "");
+    e2.putParamInstance(p);
+    cfg.removeParam(p);
+    Assert.Null(e2.getParamInstance());
+
+    CarbonCfgRTLPort ka = cfg.addRTLPort("ka", 1, CarbonCfgRTLPortType.eInput), kb = cfg.addRTLPort("kb", 1, CarbonCfgRTLPortType.eInput),
+      kc = cfg.addRTLPort("kc", 1, CarbonCfgRTLPortType.eInput);
+    var k = cfg.addXtor("k", xtor);
+    ka.connect(new CarbonCfgXtorConn(ka, k, 0));
+    kb.connect(new CarbonCfgXtorConn(kb, k, 0));
+    Assert.Equal((false, true), (ka.isConnectedToXtor(), kb.isConnectedToXtor()));
+    cfg.removeXtorInstance(k);
+    var k2 = cfg.addXtor("k2", xtor);
+    kc.connect(new CarbonCfgXtorConn(kc, k2, 0));
+    k2.findParameterInst("latency").addRTLPort(kc);
+    cfg.removeRTLPort(kc);
+    Assert.Null(k2.getConnection(0));
+    Assert.Equal(0u, k2.findParameterInst("latency").numRTLPorts());
+
+    string path = TempFile();
+    Assert.Equal(CarbonCfgStatus.eSuccess, cfg.write(path));
+    var back = new CarbonCfgTop();
+    Assert.Equal(CarbonCfgStatus.eSuccess, back.read(path));
+    Assert.Equal(4u, back.numRTLPorts());
+    Assert.Null(back.findXtorInstance("k2").getConnection(0));
+    Assert.Null(back.findESLPort("nm_1").getParamInstance());
+    File.Delete(path);
+  }
+
   [Fact]
   public void ClonesAreDeepCopiesOwnedByTheTargetWithTemplateValues() {
     var src = new CarbonCfgTop();
