@@ -258,13 +258,14 @@ PUTS(CarbonCfgESLPort_putParamName, "ParamName")
 GETS(CarbonCfgESLPort_getParamXtorInstName, "ParamXtorInstName")
 PUTS(CarbonCfgESLPort_putParamXtorInstName, "ParamXtorInstName")
 
-static Objs eslPorts(void* cfg) {
+Objs connections(void* cfg, const char* kind) {
   Objs r;
   for (Obj* port : L(cfg, "RTLPorts"))
     for (Obj* c : L(port, "Connections"))
-      if (isa(c, "CarbonCfgESLPort")) r.push_back(c);
+      if (isa(c, kind)) r.push_back(c);
   return r;
 }
+static Objs eslPorts(void* cfg) { return connections(cfg, "CarbonCfgESLPort"); }
 static bool ownPort(void* cfg, Obj* port) { return cfg && port && port->parent == O(cfg) && isa(port, "CarbonCfgRTLPort"); }
 EP void* CSharp_CarbonCfg_addESLPort__SWIG_0(void* cfg, void* port, const char* name, int type, const char* typeDef, int mode) {
   if (!ownPort(cfg, O(port))) return nullptr;

@@ -114,3 +114,4 @@ int checkConnections(Obj* cfg);  // conn.cpp
 // Attaching and detaching an RTL connection (conn.cpp), for every kind of connection.
 EP void CSharp_CarbonCfgRTLPort_connect(void* port, void* conn);
 EP void CSharp_CarbonCfgRTLPort_disconnect(void* port, void* conn);
+Objs connections(void* cfg, const char* kind);  // the component's connections of kind, in port order

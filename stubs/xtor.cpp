@@ -308,9 +308,8 @@ Obj* findParamInst(void* inst, const std::string& name, bool showHidden) {
 std::string text(void* utString) { return gs(utString, "v"); }
 std::string slot(unsigned i) { return "Conn" + std::to_string(i); }
 void detach(void* cfg, Obj* inst) {  // connections to the instance leave the component's RTL ports
-  for (Obj* port : L(cfg, "RTLPorts"))
-    for (Obj* c : Objs(L(port, "Connections")))
-      if (gr(c, "Instance") == inst) CSharp_CarbonCfgRTLPort_disconnect(port, c);
+  for (Obj* c : connections(cfg, "CarbonCfgXtorConn"))
+    if (gr(c, "Instance") == inst) CSharp_CarbonCfgRTLPort_disconnect(c->parent, c);
 }
 bool removeInst(void* cfg, void* inst) {
   if (!inst || removeFrom(cfg, "XtorInstances", inst) < 0) return false;
@@ -707,9 +706,8 @@ NUM(CarbonCfg_numParams, "Params")
 AT(CarbonCfg_getParam, "Params")
 // A removed parameter leaves the ESL ports that link it.
 static void unlinkParam(void* cfg, Obj* pi) {
-  for (Obj* port : L(cfg, "RTLPorts"))
-    for (Obj* c : L(port, "Connections"))
-      if (gr(c, "ParamInstance") == pi) sr(c, "ParamInstance", nullptr);
+  for (Obj* esl : connections(cfg, "CarbonCfgESLPort"))
+    if (gr(esl, "ParamInstance") == pi) sr(esl, "ParamInstance", nullptr);
 }
 EP void CSharp_CarbonCfg_removeParam(void* cfg, void* pi) {
   if (removeFrom(cfg, "Params", pi) >= 0) unlinkParam(cfg, O(pi));
