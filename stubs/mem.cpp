@@ -183,6 +183,7 @@ GETI(CarbonCfg_useLegacyMemories, "LegacyMemories")
 PUTI(CarbonCfg_putLegacyMemories, "LegacyMemories")
 
 UPCAST(CarbonCfgMemory)
+DELETE(CarbonCfgMemory)
 EP void* CSharp_CarbonCfgMemory_getParent(void* p) {
   Obj* r = gr(p, "Parent");
   return r ? r : p ? owner(O(p)->parent) : nullptr;

@@ -137,6 +137,13 @@ void clearList(void* p, const std::string& k) {
   L(p, k).clear();
   touch(O(p));
 }
+void destroy(void* p) {
+  if (!p || O(p)->parent) return;
+  for (auto& l : O(p)->list)
+    for (Obj* c : l.second)
+      if (c->parent == O(p)) c->parent = nullptr, destroy(c);
+  delete O(p);
+}
 int removeFrom(void* p, const std::string& k, void* c) {
   Objs& l = L(p, k);
   auto it = std::find(l.begin(), l.end(), O(c));

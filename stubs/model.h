@@ -54,6 +54,7 @@ Obj* at(void* p, const std::string& k, uint64_t i);  // null past the end
 Obj* find(void* p, const std::string& k, const std::string& name, const std::string& nameKey = "Name");
 Obj* add(void* p, const std::string& k, Obj* c);      // appends c, sets its parent, returns c
 void clearList(void* p, const std::string& k);  // empties list k, leaving its children unowned
+void destroy(void* p);  // frees p and the children it owns, unless p is itself owned
 Obj* single(void* p, const std::string& k, const char* kind);  // the one child under k, made on first use
 int removeFrom(void* p, const std::string& k, void* c);  // index c had, or -1; c is left unowned
 void insertAt(void* p, const std::string& k, void* c, int64_t i);
@@ -96,6 +97,7 @@ void message(Obj* cfg, const std::string& severity, const std::string& text);
 #define AT(F, K) EP void* CSharp_##F(void* p, unsigned i) { return at(p, K, i); }
 #define FIND(F, K) EP void* CSharp_##F(void* p, const char* n) { return find(p, K, str(n)); }
 #define TYPE(F) EP int CSharp_##F(void* p) { return typeOf(O(p)); }
+#define DELETE(C) EP void CSharp_delete_##C(void* p) { destroy(p); }
 // Element writes and stream/reader reads (the component file, file.cpp): C# can only hand
 // these a null native object, which raises ArgumentNullException.
 void writeElement(void* o, void* writer);      // appends o, in the file format, to writer's "v"

@@ -177,7 +177,7 @@ EP unsigned CSharp_CarbonCfgRegisterField_getWidth(void* f) { return f ? fieldWi
 EP void* CSharp_CarbonCfgRegisterField_getLoc(void* f) { return at(f, "Loc", 0); }
 EP void CSharp_CarbonCfgRegisterField_putLoc(void* f, void* loc) {
   if (!f) return;
-  L(f, "Loc").clear();
+  clearList(f, "Loc");
   add(f, "Loc", O(loc));
 }
 
@@ -212,6 +212,10 @@ UPCAST(CarbonCfgRegisterLocRTL)
 UPCAST(CarbonCfgRegisterLocReg)
 UPCAST(CarbonCfgRegisterLocArray)
 UPCAST(CarbonCfgRegisterLocUser)
+DELETE(CarbonCfgRegisterLocConstant)
+DELETE(CarbonCfgRegisterLocReg)
+DELETE(CarbonCfgRegisterLocArray)
+DELETE(CarbonCfgRegisterLocUser)
 TYPE(CarbonCfgRegisterLoc_getType)
 TYPE(CarbonCfgRegisterLocConstant_getType)
 TYPE(CarbonCfgRegisterLocReg_getType)

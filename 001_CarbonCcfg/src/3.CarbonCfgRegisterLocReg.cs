@@ -36,14 +36,16 @@ public class CarbonCfgRegisterLocReg : CarbonCfgRegisterLocRTL {
   }
 
   /// <summary>
-  /// Clears this level's handle, then calls base.Dispose inside the same lock so the base handle is
-  /// cleared as well. swigCMemOwn is the protected field inherited from the base class.
+  /// Deletes the native object when this wrapper owns it and clears this level's handle, then calls
+  /// base.Dispose inside the same lock so the base handle is cleared as well. swigCMemOwn is the
+  /// protected field inherited from the base class.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
+          CarbonCfgCSharpPINVOKE.delete_CarbonCfgRegisterLocReg(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

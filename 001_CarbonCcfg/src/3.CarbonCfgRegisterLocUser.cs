@@ -32,14 +32,16 @@ public class CarbonCfgRegisterLocUser : CarbonCfgRegisterLoc {
   }
 
   /// <summary>
-  /// This level's handle is cleared first, then base.Dispose clears the base handle inside the same
-  /// lock. swigCMemOwn here is the inherited protected field.
+  /// The native object is deleted when this wrapper owns it and this level's handle is cleared
+  /// first, then base.Dispose clears the base handle inside the same lock. swigCMemOwn here is the
+  /// inherited protected field.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
+          CarbonCfgCSharpPINVOKE.delete_CarbonCfgRegisterLocUser(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

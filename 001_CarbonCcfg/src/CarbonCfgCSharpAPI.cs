@@ -38,6 +38,7 @@ public class CarbonCfgRegisterLocArray : CarbonCfgRegisterLocRTL {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
+          CarbonCfgCSharpPINVOKE.delete_CarbonCfgRegisterLocArray(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -112,6 +113,7 @@ public class CarbonCfgRegisterLocConstant : CarbonCfgRegisterLoc {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
+          CarbonCfgCSharpPINVOKE.delete_CarbonCfgRegisterLocConstant(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -3088,6 +3088,21 @@ class CarbonCfgCSharpPINVOKE {
   [DllImport("CarbonCfgCSharp", EntryPoint="CSharp_ProtoCarbonDBNode_pObj")]
   public static extern IntPtr ProtoCarbonDBNode_pObj(HandleRef jarg1);
 
+  [DllImport("CarbonCfgCSharp", EntryPoint="CSharp_delete_CarbonCfgMemory")]
+  public static extern void delete_CarbonCfgMemory(HandleRef jarg1);
+
+  [DllImport("CarbonCfgCSharp", EntryPoint="CSharp_delete_CarbonCfgRegisterLocArray")]
+  public static extern void delete_CarbonCfgRegisterLocArray(HandleRef jarg1);
+
+  [DllImport("CarbonCfgCSharp", EntryPoint="CSharp_delete_CarbonCfgRegisterLocConstant")]
+  public static extern void delete_CarbonCfgRegisterLocConstant(HandleRef jarg1);
+
+  [DllImport("CarbonCfgCSharp", EntryPoint="CSharp_delete_CarbonCfgRegisterLocReg")]
+  public static extern void delete_CarbonCfgRegisterLocReg(HandleRef jarg1);
+
+  [DllImport("CarbonCfgCSharp", EntryPoint="CSharp_delete_CarbonCfgRegisterLocUser")]
+  public static extern void delete_CarbonCfgRegisterLocUser(HandleRef jarg1);
+
   [DllImport("CarbonCfgCSharp", EntryPoint="CSharp_new_CarbonCfgCadi")]
   public static extern IntPtr new_CarbonCfgCadi();
 

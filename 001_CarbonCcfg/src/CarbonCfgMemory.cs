@@ -110,14 +110,16 @@ public class CarbonCfgMemory : CarbonCfgCustomCodeContainer {
   }
 
   /// <summary>
-  /// Locks on the instance so an explicit call and the finalizer can't clear the handle at the same
-  /// time; a second call finds the zero handle and goes straight on to the base class's Dispose.
+  /// Deletes the native object when this wrapper owns it. Locks on the instance so an explicit call
+  /// and the finalizer can't clear the handle at the same time; a second call finds the zero handle
+  /// and goes straight on to the base class's Dispose.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
+          CarbonCfgCSharpPINVOKE.delete_CarbonCfgMemory(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
