@@ -25,7 +25,7 @@ public class CarbonCfgRegisterLocArray : CarbonCfgRegisterLocRTL {
     } 
   }
 
-  internal new static HandleRef getCPtr(CarbonCfgRegisterLocArray obj) {
+  internal static HandleRef getCPtr(CarbonCfgRegisterLocArray obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
@@ -100,7 +100,7 @@ public class CarbonCfgRegisterLocConstant : CarbonCfgRegisterLoc {
     } 
   }
 
-  internal new static HandleRef getCPtr(CarbonCfgRegisterLocConstant obj) {
+  internal static HandleRef getCPtr(CarbonCfgRegisterLocConstant obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
@@ -202,7 +202,7 @@ public class CarbonCfgRegisterLocRTL : CarbonCfgRegisterLoc {
     } 
   }
 
-  internal new static HandleRef getCPtr(CarbonCfgRegisterLocRTL obj) {
+  internal static HandleRef getCPtr(CarbonCfgRegisterLocRTL obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 

@@ -24,10 +24,9 @@ public class CarbonCfgMemory : CarbonCfgCustomCodeContainer {
 
   /// <summary>
   /// A null memory maps to a zero handle, so passing null to a native call sends a null pointer
-  /// instead of throwing; new hides the base class's method of the same name, which hands out the
-  /// upcast handle.
+  /// instead of throwing; the base class's method of the same name hands out the upcast handle.
   /// </summary>
-  internal new static HandleRef getCPtr(CarbonCfgMemory obj) {
+  internal static HandleRef getCPtr(CarbonCfgMemory obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 

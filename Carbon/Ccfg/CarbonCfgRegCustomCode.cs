@@ -22,7 +22,7 @@ public class CarbonCfgRegCustomCode : CarbonCfgCustomCode {
     }
   }
 
-  internal static new HandleRef getCPtr(CarbonCfgRegCustomCode obj) {
+  internal static HandleRef getCPtr(CarbonCfgRegCustomCode obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
@@ -58,7 +58,7 @@ public class CarbonCfgRegCustomCode : CarbonCfgCustomCode {
     return ret;
   }
 
-  public new CarbonCfgRegCustomCode clone(CarbonCfgTemplate templ) {
+  public CarbonCfgRegCustomCode clone(CarbonCfgTemplate templ) {
     IntPtr cPtr = CarbonCfgCSharpPINVOKE.CarbonCfgRegCustomCode_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
     CarbonCfgRegCustomCode ret = (cPtr == IntPtr.Zero) ? null : new CarbonCfgRegCustomCode(cPtr, false);
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();

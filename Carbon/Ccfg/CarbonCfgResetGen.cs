@@ -30,7 +30,7 @@ public class CarbonCfgResetGen : CarbonCfgRTLConnection {
   /// Returns a zero handle for a null wrapper, so a native call receives a null pointer instead of
   /// the caller throwing.
   /// </summary>
-  internal new static HandleRef getCPtr(CarbonCfgResetGen obj) {
+  internal static HandleRef getCPtr(CarbonCfgResetGen obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 

@@ -15,7 +15,7 @@ public class CarbonCfgSub : CarbonCfg {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal new static HandleRef getCPtr(CarbonCfgSub obj) {
+  internal static HandleRef getCPtr(CarbonCfgSub obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 

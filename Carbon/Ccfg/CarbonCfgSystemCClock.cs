@@ -22,7 +22,7 @@ public class CarbonCfgSystemCClock : CarbonCfgRTLConnection {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal new static HandleRef getCPtr(CarbonCfgSystemCClock obj) {
+  internal static HandleRef getCPtr(CarbonCfgSystemCClock obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 

@@ -20,7 +20,7 @@ public class CarbonCfgTie : CarbonCfgRTLConnection {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal new static HandleRef getCPtr(CarbonCfgTie obj) {
+  internal static HandleRef getCPtr(CarbonCfgTie obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 

@@ -22,7 +22,7 @@ public class CarbonCfgTieParam : CarbonCfgRTLConnection {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal new static HandleRef getCPtr(CarbonCfgTieParam obj) {
+  internal static HandleRef getCPtr(CarbonCfgTieParam obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 

@@ -16,7 +16,7 @@ public class CarbonCfgTop : CarbonCfg {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal new static HandleRef getCPtr(CarbonCfgTop obj) {
+  internal static HandleRef getCPtr(CarbonCfgTop obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
