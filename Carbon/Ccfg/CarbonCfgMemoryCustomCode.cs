@@ -49,8 +49,9 @@ public class CarbonCfgMemoryCustomCode : CarbonCfgCustomCode {
     return ret;
   }
 
-  public CarbonCfgMemoryCustomCode clone(CarbonCfgTemplate templ) { IntPtr w = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryCustomCode_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
-    CarbonCfgMemoryCustomCode ret = (w == IntPtr.Zero) ? null : new CarbonCfgMemoryCustomCode(w, false);
+  public CarbonCfgMemoryCustomCode clone(CarbonCfgTemplate templ) {
+    IntPtr cPtr = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryCustomCode_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
+    CarbonCfgMemoryCustomCode ret = (cPtr == IntPtr.Zero) ? null : new CarbonCfgMemoryCustomCode(cPtr, false);
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

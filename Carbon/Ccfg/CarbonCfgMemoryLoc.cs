@@ -111,8 +111,9 @@ public class CarbonCfgMemoryLoc : IDisposable {
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual CarbonCfgMemoryLoc clone(CarbonCfgTemplate templ) { IntPtr w = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLoc_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
-    CarbonCfgMemoryLoc ret = (w == IntPtr.Zero) ? null : new CarbonCfgMemoryLoc(w, false);
+  public virtual CarbonCfgMemoryLoc clone(CarbonCfgTemplate templ) {
+    IntPtr cPtr = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLoc_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
+    CarbonCfgMemoryLoc ret = (cPtr == IntPtr.Zero) ? null : new CarbonCfgMemoryLoc(cPtr, false);
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -121,7 +122,8 @@ public class CarbonCfgMemoryLoc : IDisposable {
     CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLoc_cloneHelper(swigCPtr, CarbonCfgMemoryLoc.getCPtr(clone));
   }
 
-  public bool overlaps(CarbonCfgMemoryLoc other) { bool ret = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLoc_overlaps(swigCPtr, CarbonCfgMemoryLoc.getCPtr(other));
+  public bool overlaps(CarbonCfgMemoryLoc other) {
+    bool ret = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLoc_overlaps(swigCPtr, CarbonCfgMemoryLoc.getCPtr(other));
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

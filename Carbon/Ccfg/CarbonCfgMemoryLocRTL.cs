@@ -115,8 +115,9 @@ public class CarbonCfgMemoryLocRTL : CarbonCfgMemoryLoc {
     return ret;
   }
 
-  public override CarbonCfgMemoryLoc clone(CarbonCfgTemplate templ) { IntPtr w = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLocRTL_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
-    CarbonCfgMemoryLoc ret = (w == IntPtr.Zero) ? null : new CarbonCfgMemoryLoc(w, false);
+  public override CarbonCfgMemoryLoc clone(CarbonCfgTemplate templ) {
+    IntPtr cPtr = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLocRTL_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
+    CarbonCfgMemoryLoc ret = (cPtr == IntPtr.Zero) ? null : new CarbonCfgMemoryLoc(cPtr, false);
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -59,8 +59,9 @@ public class CarbonCfgMemoryLocUser : CarbonCfgMemoryLoc {
     CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLocUser_putName(swigCPtr, name);
   }
 
-  public override CarbonCfgMemoryLoc clone(CarbonCfgTemplate templ) { IntPtr w = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLocUser_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
-    CarbonCfgMemoryLoc ret = (w == IntPtr.Zero) ? null : new CarbonCfgMemoryLoc(w, false);
+  public override CarbonCfgMemoryLoc clone(CarbonCfgTemplate templ) {
+    IntPtr cPtr = CarbonCfgCSharpPINVOKE.CarbonCfgMemoryLocUser_clone(swigCPtr, CarbonCfgTemplate.getCPtr(templ));
+    CarbonCfgMemoryLoc ret = (cPtr == IntPtr.Zero) ? null : new CarbonCfgMemoryLoc(cPtr, false);
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
