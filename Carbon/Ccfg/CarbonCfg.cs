@@ -740,8 +740,8 @@ public class CarbonCfg : IDisposable {
     CarbonCfgCSharpPINVOKE.CarbonCfg_removeRegister(swigCPtr, CarbonCfgRegister.getCPtr(reg));
   }
 
-  public void removeGroup(CarbonCfgGroup reg) {
-    CarbonCfgCSharpPINVOKE.CarbonCfg_removeGroup(swigCPtr, CarbonCfgGroup.getCPtr(reg));
+  public void removeGroup(CarbonCfgGroup group) {
+    CarbonCfgCSharpPINVOKE.CarbonCfg_removeGroup(swigCPtr, CarbonCfgGroup.getCPtr(group));
   }
 
   public void removeCustomCode(CarbonCfgCompCustomCode customCode) {

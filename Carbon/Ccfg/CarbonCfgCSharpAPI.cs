@@ -437,8 +437,8 @@ public class CarbonCfgRTLConnection : IDisposable {
     return ret;
   }
 
-  public virtual void write(SWIGTYPE_p_CfgXmlWriter os) {
-    CarbonCfgCSharpPINVOKE.CarbonCfgRTLConnection_write(swigCPtr, SWIGTYPE_p_CfgXmlWriter.getCPtr(os));
+  public virtual void write(SWIGTYPE_p_CfgXmlWriter xml) {
+    CarbonCfgCSharpPINVOKE.CarbonCfgRTLConnection_write(swigCPtr, SWIGTYPE_p_CfgXmlWriter.getCPtr(xml));
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -40,8 +40,7 @@ public class CarbonCfgPChannel : IDisposable {
   }
 
   internal static HandleRef getCPtr(CarbonCfgPChannel obj) {
-    // Turns a null wrapper into a zero handle, so methods such as changeBucketName can pass a null
-    // bucket straight to native code.
+    // Turns a null wrapper into a zero handle, so a null channel reaches native code as a null pointer.
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 

@@ -67,8 +67,8 @@ public class CarbonCfgXtorConn : CarbonCfgRTLConnection {
     CarbonCfgCSharpPINVOKE.CarbonCfgXtorConn_getText(swigCPtr, SWIGTYPE_p_UtString.getCPtr(buf));
   }
 
-  public override void write(SWIGTYPE_p_CfgXmlWriter f) {
-    CarbonCfgCSharpPINVOKE.CarbonCfgXtorConn_write(swigCPtr, SWIGTYPE_p_CfgXmlWriter.getCPtr(f));
+  public override void write(SWIGTYPE_p_CfgXmlWriter xml) {
+    CarbonCfgCSharpPINVOKE.CarbonCfgXtorConn_write(swigCPtr, SWIGTYPE_p_CfgXmlWriter.getCPtr(xml));
     if (CarbonCfgCSharpPINVOKE.SWIGPendingException.Pending) throw CarbonCfgCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
